@@ -89,7 +89,7 @@ namespace Elneza.VisualStudio.Language.Go
 				PushFollow(Follow._primaryExpr_in_typeSwitchGuard3438);
 				primaryExpr327 = primaryExpr();
 
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, primaryExpr327.Tree);
 				DOT328 = (Antlr.Runtime.IToken)Match(input,DOT,Follow._DOT_in_typeSwitchGuard3440); if (state.failed) return retval;
@@ -174,7 +174,7 @@ namespace Elneza.VisualStudio.Language.Go
 				PushFollow(Follow._typeSwitchCase_in_typeCaseClause3457);
 				typeSwitchCase332 = typeSwitchCase();
 
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, typeSwitchCase332.Tree);
 				COLON333 = (Antlr.Runtime.IToken)Match(input,COLON,Follow._COLON_in_typeCaseClause3459); if (state.failed) return retval;
@@ -205,7 +205,7 @@ namespace Elneza.VisualStudio.Language.Go
 							PushFollow(Follow._statement_in_typeCaseClause3462);
 							statement334 = statement();
 
-							state.followingStackPointer--;
+							PopFollow();
 							if (state.failed) return retval;
 							if ( state.backtracking == 0 ) adaptor.AddChild(root_0, statement334.Tree);
 							SEMI335 = (Antlr.Runtime.IToken)Match(input,SEMI,Follow._SEMI_in_typeCaseClause3464); if (state.failed) return retval;
@@ -312,7 +312,7 @@ namespace Elneza.VisualStudio.Language.Go
 				        	}
 				        	PushFollow(Follow._typeList_in_typeSwitchCase3480);
 				        	typeList337 = typeList();
-				        	state.followingStackPointer--;
+				        	PopFollow();
 				        	if (state.failed) return retval;
 				        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, typeList337.Tree);
 
@@ -382,7 +382,7 @@ namespace Elneza.VisualStudio.Language.Go
 				PushFollow(Follow._type_in_typeList3496);
 				type339 = type();
 
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				// The first type is required. If it fails, the rule returns before looking for
 				// commas.
@@ -412,7 +412,7 @@ namespace Elneza.VisualStudio.Language.Go
 							PushFollow(Follow._type_in_typeList3502);
 							type341 = type();
 
-							state.followingStackPointer--;
+							PopFollow();
 							if (state.failed) return retval;
 							if ( state.backtracking == 0 ) adaptor.AddChild(root_0, type341.Tree);
 
@@ -501,7 +501,7 @@ namespace Elneza.VisualStudio.Language.Go
 				        {
 				        	PushFollow(Follow._rangeClause_in_forStmt3535);
 				        	rangeClause343 = rangeClause();
-				        	state.followingStackPointer--;
+				        	PopFollow();
 				        	if (state.failed) return retval;
 				        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, rangeClause343.Tree);
 
@@ -512,7 +512,7 @@ namespace Elneza.VisualStudio.Language.Go
 				        {
 				        	PushFollow(Follow._forClause_in_forStmt3541);
 				        	forClause344 = forClause();
-				        	state.followingStackPointer--;
+				        	PopFollow();
 				        	if (state.failed) return retval;
 				        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, forClause344.Tree);
 
@@ -523,7 +523,7 @@ namespace Elneza.VisualStudio.Language.Go
 				        {
 				        	PushFollow(Follow._condition_in_forStmt3547);
 				        	condition345 = condition();
-				        	state.followingStackPointer--;
+				        	PopFollow();
 				        	if (state.failed) return retval;
 				        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, condition345.Tree);
 
@@ -536,7 +536,7 @@ namespace Elneza.VisualStudio.Language.Go
 				// still returns before the block is read.
 				PushFollow(Follow._block_in_forStmt3556);
 				block346 = block();
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, block346.Tree);
 
@@ -590,7 +590,7 @@ namespace Elneza.VisualStudio.Language.Go
 				PushFollow(Follow._expression_in_condition3567);
 				expression347 = expression();
 
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, expression347.Tree);
 
@@ -652,7 +652,7 @@ namespace Elneza.VisualStudio.Language.Go
 				PushFollow(Follow._initStmt_in_forClause3581);
 				initStmt348 = initStmt();
 
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, initStmt348.Tree);
 				// Both semicolons are kept as tree children. When the condition is missing, this
@@ -680,7 +680,7 @@ namespace Elneza.VisualStudio.Language.Go
 				        {
 				        	PushFollow(Follow._condition_in_forClause3585);
 				        	condition350 = condition();
-				        	state.followingStackPointer--;
+				        	PopFollow();
 				        	if (state.failed) return retval;
 				        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, condition350.Tree);
 
@@ -699,7 +699,7 @@ namespace Elneza.VisualStudio.Language.Go
 				PushFollow(Follow._postStmt_in_forClause3590);
 				postStmt352 = postStmt();
 
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, postStmt352.Tree);
 
@@ -753,7 +753,7 @@ namespace Elneza.VisualStudio.Language.Go
 				PushFollow(Follow._simpleStmt_in_initStmt3601);
 				simpleStmt353 = simpleStmt();
 
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, simpleStmt353.Tree);
 
@@ -805,7 +805,7 @@ namespace Elneza.VisualStudio.Language.Go
 				PushFollow(Follow._simpleStmt_in_postStmt3612);
 				simpleStmt354 = simpleStmt();
 
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, simpleStmt354.Tree);
 
@@ -864,7 +864,7 @@ namespace Elneza.VisualStudio.Language.Go
 				PushFollow(Follow._expressionList_in_rangeClause3623);
 				expressionList355 = expressionList();
 
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, expressionList355.Tree);
 				// The operator is matched as a set: either DEFEQ or EQ is taken, and a node is
@@ -897,7 +897,7 @@ namespace Elneza.VisualStudio.Language.Go
 				PushFollow(Follow._expression_in_rangeClause3635);
 				expression358 = expression();
 
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, expression358.Tree);
 
@@ -959,7 +959,7 @@ namespace Elneza.VisualStudio.Language.Go
 
 				PushFollow(Follow._expression_in_goStmt3651);
 				expression360 = expression();
-				state.followingStackPointer--;
+				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, expression360.Tree);
 

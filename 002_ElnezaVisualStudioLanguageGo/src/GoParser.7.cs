@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 
-using DataStreamType = Antlr.Runtime.AntlrInputStream;
+using DataStreamType = Antlr.Runtime.ANTLRInputStream;
 
 namespace Elneza.VisualStudio.Language.Go
 {
@@ -161,7 +161,7 @@ namespace Elneza.VisualStudio.Language.Go
             // Outside backtracking there is no other option left, so this is a real syntax error.
             // The decision number and the original state identify where parsing stopped.
             NoViableAltException nvae49 =
-                new NoViableAltException(dfa.GetDescription(), 49, _s, input);
+                new NoViableAltException(dfa.Description, 49, _s, input);
             // The DFA is told about the error before the throw, so its own reporting runs even if
             // a caller catches the exception.
             dfa.Error(nvae49);
@@ -297,7 +297,7 @@ namespace Elneza.VisualStudio.Language.Go
             }
             if (state.backtracking != 0) { state.failed = true; return -1; }
             NoViableAltException nvae56 =
-                new NoViableAltException(dfa.GetDescription(), 56, _s, input);
+                new NoViableAltException(dfa.Description, 56, _s, input);
             dfa.Error(nvae56);
             throw nvae56;
         }
@@ -357,7 +357,7 @@ namespace Elneza.VisualStudio.Language.Go
             }
             if (state.backtracking != 0) { state.failed = true; return -1; }
             NoViableAltException nvae57 =
-                new NoViableAltException(dfa.GetDescription(), 57, _s, input);
+                new NoViableAltException(dfa.Description, 57, _s, input);
             dfa.Error(nvae57);
             throw nvae57;
         }
@@ -521,7 +521,7 @@ namespace Elneza.VisualStudio.Language.Go
             // Only an unmatched token in state 0, or a state outside 0..8, can get here.
             if (state.backtracking != 0) { state.failed = true; return -1; }
             NoViableAltException nvae67 =
-                new NoViableAltException(dfa.GetDescription(), 67, _s, input);
+                new NoViableAltException(dfa.Description, 67, _s, input);
             dfa.Error(nvae67);
             throw nvae67;
         }
@@ -686,7 +686,7 @@ namespace Elneza.VisualStudio.Language.Go
             // built. Callers must check the -1 result and not assume a throw.
             if (state.backtracking != 0) { state.failed = true; return -1; }
             NoViableAltException nvae71 =
-                new NoViableAltException(dfa.GetDescription(), 71, _s, input);
+                new NoViableAltException(dfa.Description, 71, _s, input);
             dfa.Error(nvae71);
             throw nvae71;
         }

@@ -185,7 +185,7 @@ namespace  Elneza.VisualStudio.Language.Go
 			// Outside backtracking, this raises a real syntax error. The decision number 76 and
 			// the original state _s identify where prediction failed.
 			NoViableAltException nvae =
-				new NoViableAltException(dfa.GetDescription(), 76, _s, input);
+				new NoViableAltException(dfa.Description, 76, _s, input);
 			// The DFA is told about the error before the throw, so its own error hook runs first.
 			dfa.Error(nvae);
 			throw nvae;
@@ -354,7 +354,7 @@ namespace  Elneza.VisualStudio.Language.Go
 
 			if (state.backtracking > 0) {state.failed = true; return -1;}
 			NoViableAltException nvae =
-				new NoViableAltException(dfa.GetDescription(), 82, _s, input);
+				new NoViableAltException(dfa.Description, 82, _s, input);
 			dfa.Error(nvae);
 			throw nvae;
 		}
@@ -424,7 +424,7 @@ namespace  Elneza.VisualStudio.Language.Go
 			// otherwise NoViableAltException is thrown for decision 87.
 			if (state.backtracking > 0) {state.failed = true; return -1;}
 			NoViableAltException nvae =
-				new NoViableAltException(dfa.GetDescription(), 87, _s, input);
+				new NoViableAltException(dfa.Description, 87, _s, input);
 			dfa.Error(nvae);
 			throw nvae;
 		}
