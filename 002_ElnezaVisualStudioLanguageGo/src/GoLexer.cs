@@ -44,8 +44,6 @@ namespace Elneza.VisualStudio.Language.Go
 
 		public GoLexer(ICharStream input) : base(input, new RecognizerSharedState()) { }
 
-		public override string GrammarFileName { get { return "Go.g"; } }
-
 		public override IToken NextToken()
 		{
 			// At the end of the input a last line without a line end still gets its semicolon.

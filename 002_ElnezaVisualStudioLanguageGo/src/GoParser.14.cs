@@ -100,8 +100,6 @@ namespace Elneza.VisualStudio.Language.Go
 
 		public override string[] TokenNames { get { return tokenNames; } }
 
-		public override string GrammarFileName { get { return "Go.g"; } }
-
 		private static partial class Follow
 		{
 			public static readonly BitSet _typeName_in_type807, _typeLit_in_type812, _LPAREN_in_type817, _type_in_type819;
