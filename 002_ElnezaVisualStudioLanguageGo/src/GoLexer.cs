@@ -42,7 +42,11 @@ namespace Elneza.VisualStudio.Language.Go
 		// The type of the last token on the default channel, which decides semicolon insertion.
 		private int last = GoParser.SEMI;
 
-		public GoLexer(ICharStream input) : base(input, new RecognizerSharedState()) { }
+		public GoLexer(ICharStream input) : base(input, new RecognizerSharedState())
+		{
+			// Characters that start no token are reported on standard error, as the parser's errors are.
+			TraceDestination = System.Console.Error;
+		}
 
 		public override IToken NextToken()
 		{
