@@ -25,12 +25,12 @@ namespace Tests {
 
         [Fact]
         public void PrintsBannerThenEachArgumentOnALineOfItsOwn() {
-            var (code, output, _) = Run("alpha", "two words", "");
+            var (code, output, _) = Run("alpha", "two words", "a\"b", @"C:\dir with space\", "");
             Assert.Equal(0, code);
             Assert.StartsWith(".NET Reflector Command Line\n", output);
-            // The stand-in's three lines (the last one empty), then the blank line that
+            // The stand-in's five lines (the last one empty), then the blank line that
             // ReflectorCmd's Console.WriteLine adds after the child's output.
-            Assert.EndsWith("\n\nalpha\ntwo words\n\n\n", output);
+            Assert.EndsWith("\n\nalpha\ntwo words\na\"b\nC:\\dir with space\\\n\n\n", output);
         }
 
         [Fact]

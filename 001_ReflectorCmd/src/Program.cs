@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace ReflectorCmd {
     internal class Program {
@@ -12,12 +13,13 @@ namespace ReflectorCmd {
                     builder.Append(' ');
                 }
                 // Empty arguments and ones containing spaces or tabs are wrapped in quotes so the
-                // child sees them as one argument; embedded quotes and backslashes are passed
-                // through unchanged, and null becomes nothing.
+                // child sees them as one argument; embedded quotes become \" and the backslashes
+                // before a quote (the closing one included) are doubled, and null becomes nothing.
+                var escaped = str == null ? null : Regex.Replace(str, @"(\\*)""", @"$1$1\""");
                 if (str != null && (str.Length == 0 || str.IndexOfAny(new[] { ' ', '\t' }) >= 0)) {
-                    builder.Append('"').Append(str).Append('"');
+                    builder.Append('"').Append(Regex.Replace(escaped, @"(\\+)\z", "$1$1")).Append('"');
                 } else {
-                    builder.Append(str);
+                    builder.Append(escaped);
                 }
             }
             return builder.ToString();
@@ -39,10 +41,11 @@ namespace ReflectorCmd {
                 .Location), "Reflector.exe");
             startInfo.StartInfo.Arguments = ConcatenateArguments(args);
             startInfo.Start();
-            // Reads all of stdout before touching stderr; if the child fills the stderr pipe
-            // buffer while stdout is still open, both processes block waiting on each other.
+            // Stderr is read while stdout is, so that a child filling either pipe never blocks;
+            // stdout is still printed first and stderr after it.
+            var error = startInfo.StandardError.ReadToEndAsync();
             Console.WriteLine(startInfo.StandardOutput.ReadToEnd());
-            Console.Error.WriteLine(startInfo.StandardError.ReadToEnd());
+            Console.Error.WriteLine(error.Result);
             startInfo.WaitForExit();
             // Set only after WaitForExit, since ExitCode throws while the process is running.
             Environment.ExitCode = startInfo.ExitCode;
