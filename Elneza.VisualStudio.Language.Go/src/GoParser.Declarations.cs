@@ -1,16 +1,7 @@
-using System.Collections;
-using System.Collections.Generic;
 using Antlr.Runtime;
-using IList 		= System.Collections.IList;
-using ArrayList 	= System.Collections.ArrayList;
-
-using IDictionary	= System.Collections.IDictionary;
-using Hashtable 	= System.Collections.Hashtable;
 using Antlr.Runtime.Tree;
-using CommonTreeNodeStream = Antlr.Runtime.Tree.CommonTreeNodeStream;
 namespace  Elneza.VisualStudio.Language.Go 
 {
-	using Antlr.Runtime;
 
 public partial class GoParser : Parser {
 
@@ -65,7 +56,7 @@ public partial class GoParser : Parser {
             	        // The send-channel node is made from the KW_CHAN token with a fixed token
             	        // type, so it keeps that token's text and position; its only child is the
             	        // element type.
-            	        root_1 = (CommonTree)adaptor.BecomeRoot((CommonTree)adaptor.Create(8, KW_CHAN172), root_1);
+            	        root_1 = (CommonTree)adaptor.BecomeRoot((CommonTree)adaptor.Create(AST_SENDCHAN, KW_CHAN172), root_1);
 
             	        adaptor.AddChild(root_1, stream_elementType.NextTree());
 
@@ -156,7 +147,7 @@ public partial class GoParser : Parser {
             	        // Same shape as sendChannel but with a different fixed node type, so a
             	        // receive channel is told apart from a send channel by node type, not by
             	        // token order.
-            	        root_1 = (CommonTree)adaptor.BecomeRoot((CommonTree)adaptor.Create(7, KW_CHAN176), root_1);
+            	        root_1 = (CommonTree)adaptor.BecomeRoot((CommonTree)adaptor.Create(AST_RECVCHAN, KW_CHAN176), root_1);
 
             	        adaptor.AddChild(root_1, stream_elementType.NextTree());
 
@@ -730,7 +721,7 @@ public partial class GoParser : Parser {
             	// Lookahead for the optional "[type] = expressionList" part: a type start or EQ
             	// takes it; any other token ends the spec with only its identifiers, so AST_TYPE
             	// and AST_VALUES are still built but stay empty.
-            	if ( (LA99_0 == CHAN || LA99_0 == EQ || LA99_0 == IDENTIFIER || LA99_0 == KW_CHAN || LA99_0 == KW_FUNC || (LA99_0 >= KW_INTERFACE && LA99_0 <= KW_MAP) || LA99_0 == 56 || LA99_0 == 61 || LA99_0 == LPAREN || LA99_0 == TIMES) )
+            	if ( (LA99_0 == CHAN || LA99_0 == EQ || LA99_0 == IDENTIFIER || LA99_0 == KW_CHAN || LA99_0 == KW_FUNC || (LA99_0 >= KW_INTERFACE && LA99_0 <= KW_MAP) || LA99_0 == KW_STRUCT || LA99_0 == LBRACK || LA99_0 == LPAREN || LA99_0 == TIMES) )
             	{
             	    alt99 = 1;
             	}
@@ -744,7 +735,7 @@ public partial class GoParser : Parser {
             	        	// Inside that part, EQ alone skips the type, so "const x = 1" and
             	        	// "const x int = 1" both parse; a type start must still be followed by
             	        	// EQ or Match fails.
-            	        	if ( (LA98_0 == CHAN || LA98_0 == IDENTIFIER || LA98_0 == KW_CHAN || LA98_0 == KW_FUNC || (LA98_0 >= KW_INTERFACE && LA98_0 <= KW_MAP) || LA98_0 == 56 || LA98_0 == 61 || LA98_0 == LPAREN || LA98_0 == TIMES) )
+            	        	if ( (LA98_0 == CHAN || LA98_0 == IDENTIFIER || LA98_0 == KW_CHAN || LA98_0 == KW_FUNC || (LA98_0 >= KW_INTERFACE && LA98_0 <= KW_MAP) || LA98_0 == KW_STRUCT || LA98_0 == LBRACK || LA98_0 == LPAREN || LA98_0 == TIMES) )
             	        	{
             	        	    alt98 = 1;
             	        	}

@@ -1,9 +1,4 @@
-using System.IO;
-using System.Collections.Generic;
 using Antlr.Runtime;
-using Stack = System.Collections.Generic.Stack<object>;
-using IList = System.Collections.IList;
-using ArrayList = System.Collections.Generic.List<object>;
 using Antlr.Runtime.Tree;
 namespace  Elneza.VisualStudio.Language.Go 
 {
@@ -173,7 +168,7 @@ public partial class GoParser : Parser
 			        // The upper bound is taken only when the next token can start an expression.
 			        // With `]` next, as in `a[i:]`, the slice keeps just the COLON child and no
 			        // second expression.
-			        if ( (LA21_0 == BITAND || (LA21_0 >= CHAN && LA21_0 <= CHAR_LITERAL) || LA21_0 == IDENTIFIER || LA21_0 == 45 || LA21_0 == 51 || LA21_0 == 56 || LA21_0 == LBRACK || LA21_0 == LPAREN || LA21_0 == 67 || (LA21_0 >= NOT && LA21_0 <= NUMBER) || LA21_0 == PLUS || LA21_0 == STRING_LITERAL || LA21_0 == TIMES || LA21_0 == XOR) )
+			        if ( (LA21_0 == BITAND || (LA21_0 >= CHAN && LA21_0 <= CHAR_LITERAL) || LA21_0 == IDENTIFIER || LA21_0 == KW_FUNC || LA21_0 == KW_MAP || LA21_0 == KW_STRUCT || LA21_0 == LBRACK || LA21_0 == LPAREN || LA21_0 == MINUS || (LA21_0 >= NOT && LA21_0 <= NUMBER) || LA21_0 == PLUS || LA21_0 == STRING_LITERAL || LA21_0 == TIMES || LA21_0 == XOR) )
 			        {
 			            alt21 = 1;
 			        }
@@ -417,7 +412,7 @@ public partial class GoParser : Parser
 			            // trailing one and no list is parsed.
 			            int LA25_1 = input.LA(2);
 
-			            if ( (LA25_1 == BITAND || (LA25_1 >= CHAN && LA25_1 <= CHAR_LITERAL) || LA25_1 == IDENTIFIER || LA25_1 == 45 || LA25_1 == 51 || LA25_1 == 56 || LA25_1 == LBRACK || LA25_1 == LPAREN || LA25_1 == 67 || (LA25_1 >= NOT && LA25_1 <= NUMBER) || LA25_1 == PLUS || LA25_1 == STRING_LITERAL || LA25_1 == TIMES || LA25_1 == XOR) )
+			            if ( (LA25_1 == BITAND || (LA25_1 >= CHAN && LA25_1 <= CHAR_LITERAL) || LA25_1 == IDENTIFIER || LA25_1 == KW_FUNC || LA25_1 == KW_MAP || LA25_1 == KW_STRUCT || LA25_1 == LBRACK || LA25_1 == LPAREN || LA25_1 == MINUS || (LA25_1 >= NOT && LA25_1 <= NUMBER) || LA25_1 == PLUS || LA25_1 == STRING_LITERAL || LA25_1 == TIMES || LA25_1 == XOR) )
 			            {
 			                alt25 = 1;
 			            }
@@ -616,11 +611,11 @@ public partial class GoParser : Parser
 
 			// CHAN is accepted here as a prefix operator. In operand position it is treated as
 			// unary, while after an operand the binaryOp rule reads it as comOp.
-			if ( (LA29_0 == BITAND || LA29_0 == CHAN || LA29_0 == 67 || LA29_0 == NOT || LA29_0 == PLUS || LA29_0 == TIMES || LA29_0 == XOR) )
+			if ( (LA29_0 == BITAND || LA29_0 == CHAN || LA29_0 == MINUS || LA29_0 == NOT || LA29_0 == PLUS || LA29_0 == TIMES || LA29_0 == XOR) )
 			{
 				alt29 = 1;
 			}
-			else if ( (LA29_0 == CHAR_LITERAL || LA29_0 == IDENTIFIER || LA29_0 == 45 || LA29_0 == 51 || LA29_0 == 56 || LA29_0 == LBRACK || LA29_0 == LPAREN || LA29_0 == NUMBER || LA29_0 == STRING_LITERAL) )
+			else if ( (LA29_0 == CHAR_LITERAL || LA29_0 == IDENTIFIER || LA29_0 == KW_FUNC || LA29_0 == KW_MAP || LA29_0 == KW_STRUCT || LA29_0 == LBRACK || LA29_0 == LPAREN || LA29_0 == NUMBER || LA29_0 == STRING_LITERAL) )
 			{
 				alt29 = 2;
 			}
@@ -715,11 +710,10 @@ public partial class GoParser : Parser
 		{
 			// Go.g:614:10: ( logOp | comOp | relOp | addOp | mulOp )
 			int alt30 = 5;
-			// Token types shown here only as numbers belong to the same grouping as their named
-			// neighbours. Moving a token to another case changes which sub-rule consumes it.
+			// Moving a token to another case changes which sub-rule consumes it.
 			switch ( input.LA(1) ) 
 			{
-			case 4:
+			case AND:
 			case OR:
 				{
 				alt30 = 1;
@@ -730,18 +724,18 @@ public partial class GoParser : Parser
 				alt30 = 2;
 				}
 				break;
-			case 29:
-			case 30:
+			case EQEQ:
+			case GE:
 			case GT:
-			case 62:
+			case LE:
 			case LT:
-			case 72:
+			case NEQ:
 				{
 				alt30 = 3;
 				}
 				break;
-			case 16:
-			case 67:
+			case BITOR:
+			case MINUS:
 			case PLUS:
 			case XOR:
 				{
@@ -749,11 +743,11 @@ public partial class GoParser : Parser
 				}
 				break;
 			case BITAND:
-			case 14:
-			case 24:
-			case 64:
-			case 70:
-			case 84:
+			case BITCLR:
+			case DIV:
+			case LSHIFT:
+			case MOD:
+			case RSHIFT:
 			case TIMES:
 				{
 				alt30 = 5;
@@ -880,7 +874,7 @@ public partial class GoParser : Parser
 			root_0 = (CommonTree)adaptor.Nil();
 
 			set54 = input.LT(1);
-			if ( input.LA(1) == 4 || input.LA(1) == OR ) 
+			if ( input.LA(1) == AND || input.LA(1) == OR ) 
 			{
 				input.Consume();
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, (CommonTree)adaptor.Create(set54));

@@ -1,9 +1,6 @@
 namespace  Elneza.VisualStudio.Language.Go
 {
 	using Antlr.Runtime;
-	using Stack = System.Collections.Generic.Stack<object>;
-	using IList = System.Collections.IList;
-	using ArrayList = System.Collections.ArrayList;
 
 	public partial class GoParser : Parser
 	{

@@ -20,11 +20,11 @@ public partial class GoParser : Parser {
             root_0 = (CommonTree)adaptor.Nil();
 
             set105 = (IToken)input.LT(1);
-            // LA(1) values 5 and EQ sit beside the compound operators, so a plain assignment token
+            // LA(1) value EQ sits beside the compound operators, so a plain assignment token
             // and every op-assign token are accepted the same way; the matched token becomes a
             // single leaf and no distinction between them survives in the tree.
-            if (((IIntStream)input).LA(1) == 5 || ((IIntStream)input).LA(1) == MINUSEQ || ((IIntStream)input).LA(1) == DIVEQ || ((IIntStream)input).LA(1) == TIMESEQ || ((IIntStream)input).LA(1) == MODEQ || ((IIntStream)input).LA(1) == PLUSEQ || ((IIntStream)input).LA(1) == XOREQ || ((IIntStream)input).LA(1) == RSHIFTEQ || ((IIntStream)input).LA(1) == LSHIFTEQ || ((IIntStream)input).LA(1) == BITCLREQ || ((IIntStream)input).LA(1) == OREQ || ((IIntStream)input).LA(1) == EQ ) {
-                ((IIntStream)input).Consume();
+            if (input.LA(1) == ANDEQ || input.LA(1) == MINUSEQ || input.LA(1) == DIVEQ || input.LA(1) == TIMESEQ || input.LA(1) == MODEQ || input.LA(1) == PLUSEQ || input.LA(1) == XOREQ || input.LA(1) == RSHIFTEQ || input.LA(1) == LSHIFTEQ || input.LA(1) == BITCLREQ || input.LA(1) == OREQ || input.LA(1) == EQ ) {
+                input.Consume();
                 if ( (state.backtracking==0) ) adaptor.AddChild(root_0, (CommonTree)adaptor.Create(set105));
                 // A successful match clears any pending recovery mode, so a later mismatch in this
                 // rule is reported again instead of being suppressed as a follow-on error.
@@ -118,7 +118,7 @@ public partial class GoParser : Parser {
             // The condition is optional here: it is parsed only when the next token can begin an
             // expression, so "if {" goes straight to the block. This token set must stay the same
             // as the one in exprSwitchStmt.
-            if ( (LA69_0 == BITAND || (LA69_0 >= CHAN && LA69_0 <= CHAR_LITERAL) || LA69_0 == 32 || LA69_0 == 45 || LA69_0 == KW_MAP || LA69_0 == 56 || LA69_0 == LBRACK || LA69_0 == 63 || LA69_0 == 67 || (LA69_0 >= NOT && LA69_0 <= NUMBER) || LA69_0 == PLUS || (LA69_0 >= STRING_LITERAL && LA69_0 <= TIMES) || LA69_0 == XOR) ) {
+            if ( (LA69_0 == BITAND || (LA69_0 >= CHAN && LA69_0 <= CHAR_LITERAL) || LA69_0 == IDENTIFIER || LA69_0 == KW_FUNC || LA69_0 == KW_MAP || LA69_0 == KW_STRUCT || LA69_0 == LBRACK || LA69_0 == LPAREN || LA69_0 == MINUS || (LA69_0 >= NOT && LA69_0 <= NUMBER) || LA69_0 == PLUS || (LA69_0 >= STRING_LITERAL && LA69_0 <= TIMES) || LA69_0 == XOR) ) {
                 alt69 = 1;
             }
             switch (alt69) 
@@ -326,7 +326,7 @@ public partial class GoParser : Parser {
 
             // The tag expression is optional; "switch {" leaves it out and goes straight to the
             // clauses.
-            if ( (LA74_0 == BITAND || (LA74_0 >= CHAN && LA74_0 <= CHAR_LITERAL) || LA74_0 == 32 || LA74_0 == 45 || LA74_0 == KW_MAP || LA74_0 == 56 || LA74_0 == LBRACK || LA74_0 == 63 || LA74_0 == 67 || (LA74_0 >= NOT && LA74_0 <= NUMBER) || LA74_0 == PLUS || (LA74_0 >= STRING_LITERAL && LA74_0 <= TIMES) || LA74_0 == XOR) ) {
+            if ( (LA74_0 == BITAND || (LA74_0 >= CHAN && LA74_0 <= CHAR_LITERAL) || LA74_0 == IDENTIFIER || LA74_0 == KW_FUNC || LA74_0 == KW_MAP || LA74_0 == KW_STRUCT || LA74_0 == LBRACK || LA74_0 == LPAREN || LA74_0 == MINUS || (LA74_0 >= NOT && LA74_0 <= NUMBER) || LA74_0 == PLUS || (LA74_0 >= STRING_LITERAL && LA74_0 <= TIMES) || LA74_0 == XOR) ) {
                 alt74 = 1;
             }
             switch (alt74) 
@@ -427,7 +427,7 @@ public partial class GoParser : Parser {
                 // so an empty statement followed by its semicolon is accepted. KW_CASE, KW_DEFAULT
                 // and RBRACE are not in it, which ends the clause body at the next clause or at
                 // the closing brace.
-                if ( (LA76_0 == BITAND || (LA76_0 >= CHAN && LA76_0 <= CHAR_LITERAL) || LA76_0 == 32 || LA76_0 == 35 || (LA76_0 >= KW_CONST && LA76_0 <= KW_CONTINUE) || LA76_0 == KW_DEFER || (LA76_0 >= KW_FALLTHROUGH && LA76_0 <= KW_IF) || LA76_0 == KW_MAP || (LA76_0 >= KW_RETURN && LA76_0 <= LBRACK) || LA76_0 == 63 || LA76_0 == 67 || (LA76_0 >= NOT && LA76_0 <= NUMBER) || LA76_0 == PLUS || (LA76_0 >= SEMI && LA76_0 <= TIMES) || LA76_0 == XOR) ) {
+                if ( (LA76_0 == BITAND || (LA76_0 >= CHAN && LA76_0 <= CHAR_LITERAL) || LA76_0 == IDENTIFIER || LA76_0 == KW_BREAK || (LA76_0 >= KW_CONST && LA76_0 <= KW_CONTINUE) || LA76_0 == KW_DEFER || (LA76_0 >= KW_FALLTHROUGH && LA76_0 <= KW_IF) || LA76_0 == KW_MAP || (LA76_0 >= KW_RETURN && LA76_0 <= LBRACK) || LA76_0 == LPAREN || LA76_0 == MINUS || (LA76_0 >= NOT && LA76_0 <= NUMBER) || LA76_0 == PLUS || (LA76_0 >= SEMI && LA76_0 <= TIMES) || LA76_0 == XOR) ) {
                     alt76 = 1;
                 }
 

@@ -1,6 +1,6 @@
 namespace Elneza.VisualStudio.Language.Go {
-    using System;
     using Antlr.Runtime;
+    using Antlr.Runtime.Tree;
 
 
     [System.CodeDom.Compiler.GeneratedCode("ANTLR", "3.1.2")]
@@ -54,7 +54,7 @@ namespace Elneza.VisualStudio.Language.Go {
 
         public const int XOR = 91;
 
-        private Antlr.Runtime.Tree.ITreeAdaptor adaptor;
+        private ITreeAdaptor adaptor;
 
         private DFA61 dfa61;
 
@@ -62,16 +62,16 @@ namespace Elneza.VisualStudio.Language.Go {
             relOp_return retval = new relOp_return();
             retval.start = input.LT(1);
 
-            Antlr.Runtime.Tree.CommonTree root_0 = null;
+            CommonTree root_0 = null;
 
             IToken set27 = null;
 
             try {
-                root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                root_0 = ((CommonTree)adaptor.Nil());
                 set27 = input.LT(1);
                	if ((input.LA(1) >= EQEQ && input.LA(1) <= GT) || input.LA(1) == LE || input.LA(1) == LT || input.LA(1) == NEQ) {
                	    input.Consume();
-               	    if (state.backtracking == 0) adaptor.AddChild(root_0, ((Antlr.Runtime.Tree.CommonTree)adaptor.Create(set27)));
+               	    if (state.backtracking == 0) adaptor.AddChild(root_0, ((CommonTree)adaptor.Create(set27)));
                	    state.errorRecovery = false;state.failed = false;
                	}
                	else {
@@ -84,13 +84,13 @@ namespace Elneza.VisualStudio.Language.Go {
                 retval.stop = input.LT(-1);
 
                 if ( (state.backtracking==0) ) {
-                    retval.tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0));
+                    retval.tree = ((CommonTree)adaptor.RulePostProcessing(root_0));
                     adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
             }
             catch (RecognitionException e) {
                 ReportError(e);
                 Recover(input,e);
-            retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
             finally {
             }
             return retval;
@@ -100,16 +100,16 @@ namespace Elneza.VisualStudio.Language.Go {
             addOp_return retval = new addOp_return();
             retval.start = input.LT(1);
 
-            Antlr.Runtime.Tree.CommonTree root_0 = null;
+            CommonTree root_0 = null;
 
             IToken set30 = null;
 
             try {
-                root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                root_0 = ((CommonTree)adaptor.Nil());
                 set30 = input.LT(1);
                	if ( input.LA(1) == BITOR || input.LA(1) == MINUS || input.LA(1) == PLUS || input.LA(1) == XOR ) {
                	    input.Consume();
-               	    if (state.backtracking == 0) adaptor.AddChild(root_0, ((Antlr.Runtime.Tree.CommonTree)adaptor.Create(set30)));
+               	    if (state.backtracking == 0) adaptor.AddChild(root_0, ((CommonTree)adaptor.Create(set30)));
                	    state.errorRecovery = false;state.failed = false;
                	}
                	else {
@@ -122,13 +122,13 @@ namespace Elneza.VisualStudio.Language.Go {
                 retval.stop = input.LT(-1);
 
                 if ( (state.backtracking==0) ) {
-                    retval.tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0));
+                    retval.tree = ((CommonTree)adaptor.RulePostProcessing(root_0));
                     adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
             }
             catch (RecognitionException e) {
                 ReportError(e);
                 Recover(input,e);
-            retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
             finally {
             }
             return retval;
@@ -138,16 +138,16 @@ namespace Elneza.VisualStudio.Language.Go {
             mulOp_return retval = new mulOp_return();
             retval.start = input.LT(1);
 
-            Antlr.Runtime.Tree.CommonTree root_0 = null;
+            CommonTree root_0 = null;
 
             IToken set31 = null;
 
             try {
-                root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                root_0 = ((CommonTree)adaptor.Nil());
                 set31 = input.LT(1);
                	if ((input.LA(1) >= BITAND && input.LA(1) <= BITCLR) || input.LA(1) == DIV || input.LA(1) == LSHIFT || input.LA(1) == MOD || input.LA(1) == RSHIFT || input.LA(1) == TIMES ) {
                	    input.Consume();
-               	    if (state.backtracking == 0) adaptor.AddChild(root_0, ((Antlr.Runtime.Tree.CommonTree)adaptor.Create(set31)));
+               	    if (state.backtracking == 0) adaptor.AddChild(root_0, ((CommonTree)adaptor.Create(set31)));
                	    state.errorRecovery = false;state.failed = false;
                	}
                	else {
@@ -160,13 +160,13 @@ namespace Elneza.VisualStudio.Language.Go {
                 retval.stop = input.LT(-1);
 
                 if ( (state.backtracking==0) ) {
-                    retval.tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0));
+                    retval.tree = ((CommonTree)adaptor.RulePostProcessing(root_0));
                     adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
             }
             catch (RecognitionException e) {
                 ReportError(e);
                 Recover(input,e);
-            retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
             finally {
             }
             return retval;
@@ -176,16 +176,16 @@ namespace Elneza.VisualStudio.Language.Go {
             unaryOp_return retval = new unaryOp_return();
             retval.start = input.LT(1);
 
-            Antlr.Runtime.Tree.CommonTree root_0 = null;
+            CommonTree root_0 = null;
 
             IToken set32 = null;
 
             try {
-                root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                root_0 = ((CommonTree)adaptor.Nil());
                 set32 = input.LT(1);
                	if ( input.LA(1) == BITAND || input.LA(1) == CHAN || input.LA(1) == MINUS || input.LA(1) == NOT || input.LA(1) == PLUS || input.LA(1) == TIMES || input.LA(1) == XOR ) {
                	    input.Consume();
-               	    if (state.backtracking == 0) adaptor.AddChild(root_0, ((Antlr.Runtime.Tree.CommonTree)adaptor.Create(set32)));
+               	    if (state.backtracking == 0) adaptor.AddChild(root_0, ((CommonTree)adaptor.Create(set32)));
                	    state.errorRecovery = false;state.failed = false;
                	}
                	else {
@@ -198,13 +198,13 @@ namespace Elneza.VisualStudio.Language.Go {
                 retval.stop = input.LT(-1);
 
                 if ( (state.backtracking==0) ) {
-                    retval.tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0));
+                    retval.tree = ((CommonTree)adaptor.RulePostProcessing(root_0));
                     adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
             }
             catch (RecognitionException e) {
                 ReportError(e);
                 Recover(input,e);
-            retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
             finally {
             }
             return retval;
@@ -214,7 +214,7 @@ namespace Elneza.VisualStudio.Language.Go {
             methodExpr_return retval = new methodExpr_return();
             retval.start = input.LT(1);
 
-            Antlr.Runtime.Tree.CommonTree root_0 = null;
+            CommonTree root_0 = null;
 
             IToken DOT62 = null;
             receiverType_return receiverType61 = default(receiverType_return);
@@ -222,11 +222,11 @@ namespace Elneza.VisualStudio.Language.Go {
             methodName_return methodName63 = default(methodName_return);
 
 
-            Antlr.Runtime.Tree.CommonTree DOT62_tree=null;
+            CommonTree DOT62_tree=null;
 
             try {
                 {
-                    root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                    root_0 = ((CommonTree)adaptor.Nil());
 
 
                     PushFollow(Follow._receiverType_in_methodExpr2763);
@@ -237,7 +237,7 @@ namespace Elneza.VisualStudio.Language.Go {
                     if ( state.backtracking == 0 ) adaptor.AddChild(root_0, receiverType61.Tree);
                     DOT62=(IToken)Match(input,DOT,Follow._DOT_in_methodExpr2765); if (state.failed) return retval;
                     if ( state.backtracking == 0 ) {
-                    DOT62_tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.Create(DOT62));
+                    DOT62_tree = ((CommonTree)adaptor.Create(DOT62));
                     adaptor.AddChild(root_0, DOT62_tree);
                     }
                     PushFollow(Follow._methodName_in_methodExpr2767);
@@ -252,13 +252,13 @@ namespace Elneza.VisualStudio.Language.Go {
                 retval.stop = input.LT(-1);
 
                 if ( (state.backtracking==0) ) {
-                    retval.tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0));
+                    retval.tree = ((CommonTree)adaptor.RulePostProcessing(root_0));
                     adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
             }
             catch (RecognitionException e) {
                 ReportError(e);
                 Recover(input,e);
-            retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
             finally {
             }
             return retval;
@@ -268,7 +268,7 @@ namespace Elneza.VisualStudio.Language.Go {
             receiverType_return retval = new receiverType_return();
             retval.start = input.LT(1);
 
-            Antlr.Runtime.Tree.CommonTree root_0 = null;
+            CommonTree root_0 = null;
 
             IToken LPAREN64 = null;
             IToken TIMES65 = null;
@@ -278,9 +278,9 @@ namespace Elneza.VisualStudio.Language.Go {
             typeName_return typeName68 = default(typeName_return);
 
 
-            Antlr.Runtime.Tree.CommonTree LPAREN64_tree=null;
-            Antlr.Runtime.Tree.CommonTree TIMES65_tree=null;
-            Antlr.Runtime.Tree.CommonTree RPAREN67_tree=null;
+            CommonTree LPAREN64_tree=null;
+            CommonTree TIMES65_tree=null;
+            CommonTree RPAREN67_tree=null;
 
             try {
                 int alt37=2;
@@ -302,7 +302,7 @@ namespace Elneza.VisualStudio.Language.Go {
                 switch (alt37) {
                     case 1 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._typeName_in_receiverType2778);
@@ -316,17 +316,17 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 2 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             LPAREN64=(IToken)Match(input,LPAREN,Follow._LPAREN_in_receiverType2783); if (state.failed) return retval;
                             if ( state.backtracking == 0 ) {
-                            LPAREN64_tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.Create(LPAREN64));
+                            LPAREN64_tree = ((CommonTree)adaptor.Create(LPAREN64));
                             adaptor.AddChild(root_0, LPAREN64_tree);
                             }
                             TIMES65=(IToken)Match(input,TIMES,Follow._TIMES_in_receiverType2785); if (state.failed) return retval;
                             if ( state.backtracking == 0 ) {
-                            TIMES65_tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.Create(TIMES65));
+                            TIMES65_tree = ((CommonTree)adaptor.Create(TIMES65));
                             adaptor.AddChild(root_0, TIMES65_tree);
                             }
                             PushFollow(Follow._typeName_in_receiverType2787);
@@ -337,7 +337,7 @@ namespace Elneza.VisualStudio.Language.Go {
                             if ( state.backtracking == 0 ) adaptor.AddChild(root_0, typeName68.Tree);
                             RPAREN67=(IToken)Match(input,RPAREN,Follow._RPAREN_in_receiverType2789); if (state.failed) return retval;
                             if ( state.backtracking == 0 ) {
-                            RPAREN67_tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.Create(RPAREN67));
+                            RPAREN67_tree = ((CommonTree)adaptor.Create(RPAREN67));
                             adaptor.AddChild(root_0, RPAREN67_tree);
                             }
 
@@ -348,13 +348,13 @@ namespace Elneza.VisualStudio.Language.Go {
                 retval.stop = input.LT(-1);
 
                 if ( (state.backtracking==0) ) {
-                    retval.tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0));
+                    retval.tree = ((CommonTree)adaptor.RulePostProcessing(root_0));
                     adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
             }
             catch (RecognitionException e) {
                 ReportError(e);
                 Recover(input,e);
-            retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
             finally {
             }
             return retval;
@@ -364,7 +364,7 @@ namespace Elneza.VisualStudio.Language.Go {
             conversion_return retval = new conversion_return();
             retval.start = input.LT(1);
 
-            Antlr.Runtime.Tree.CommonTree root_0 = null;
+            CommonTree root_0 = null;
 
             IToken LPAREN69 = null;
             IToken RPAREN71 = null;
@@ -373,12 +373,12 @@ namespace Elneza.VisualStudio.Language.Go {
             expression_return expression72 = default(expression_return);
 
 
-            Antlr.Runtime.Tree.CommonTree LPAREN69_tree=null;
-            Antlr.Runtime.Tree.CommonTree RPAREN71_tree=null;
+            CommonTree LPAREN69_tree=null;
+            CommonTree RPAREN71_tree=null;
 
             try {
                 {
-                    root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                    root_0 = ((CommonTree)adaptor.Nil());
 
 
                     PushFollow(Follow._literalType_in_conversion2802);
@@ -389,7 +389,7 @@ namespace Elneza.VisualStudio.Language.Go {
                     if ( state.backtracking == 0 ) adaptor.AddChild(root_0, literalType70.Tree);
                     LPAREN69=(IToken)Match(input,LPAREN,Follow._LPAREN_in_conversion2804); if (state.failed) return retval;
                     if ( state.backtracking == 0 ) {
-                    LPAREN69_tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.Create(LPAREN69));
+                    LPAREN69_tree = ((CommonTree)adaptor.Create(LPAREN69));
                     adaptor.AddChild(root_0, LPAREN69_tree);
                     }
                     PushFollow(Follow._expression_in_conversion2806);
@@ -400,7 +400,7 @@ namespace Elneza.VisualStudio.Language.Go {
                     if ( state.backtracking == 0 ) adaptor.AddChild(root_0, expression72.Tree);
                     RPAREN71=(IToken)Match(input,RPAREN,Follow._RPAREN_in_conversion2808); if (state.failed) return retval;
                     if ( state.backtracking == 0 ) {
-                    RPAREN71_tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.Create(RPAREN71));
+                    RPAREN71_tree = ((CommonTree)adaptor.Create(RPAREN71));
                     adaptor.AddChild(root_0, RPAREN71_tree);
                     }
 
@@ -409,13 +409,13 @@ namespace Elneza.VisualStudio.Language.Go {
                 retval.stop = input.LT(-1);
 
                 if ( (state.backtracking==0) ) {
-                    retval.tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0));
+                    retval.tree = ((CommonTree)adaptor.RulePostProcessing(root_0));
                     adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
             }
             catch (RecognitionException e) {
                 ReportError(e);
                 Recover(input,e);
-            retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
             finally {
             }
             return retval;
@@ -425,7 +425,7 @@ namespace Elneza.VisualStudio.Language.Go {
             statement_return retval = new statement_return();
             retval.start = input.LT(1);
 
-            Antlr.Runtime.Tree.CommonTree root_0 = null;
+            CommonTree root_0 = null;
 
             declaration_return declaration73 = default(declaration_return);
 
@@ -465,7 +465,7 @@ namespace Elneza.VisualStudio.Language.Go {
                 switch (alt38) {
                     case 1 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._declaration_in_statement2825);
@@ -479,7 +479,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 2 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._labeledStmt_in_statement2830);
@@ -493,7 +493,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 3 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._simpleStmt_in_statement2835);
@@ -507,7 +507,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 4 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._goStmt_in_statement2840);
@@ -521,7 +521,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 5 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._returnStmt_in_statement2845);
@@ -535,7 +535,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 6 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._breakStmt_in_statement2850);
@@ -549,7 +549,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 7 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._continueStmt_in_statement2855);
@@ -563,7 +563,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 8 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._gotoStmt_in_statement2860);
@@ -577,7 +577,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 9 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._fallthroughStmt_in_statement2865);
@@ -591,7 +591,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 10 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._block_in_statement2870);
@@ -605,7 +605,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 11 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._ifStmt_in_statement2875);
@@ -619,7 +619,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 12 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._switchStmt_in_statement2880);
@@ -633,7 +633,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 13 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._selectStmt_in_statement2885);
@@ -647,7 +647,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 14 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._forStmt_in_statement2890);
@@ -661,7 +661,7 @@ namespace Elneza.VisualStudio.Language.Go {
                         break;
                     case 15 :
                         {
-                            root_0 = ((Antlr.Runtime.Tree.CommonTree)adaptor.Nil());
+                            root_0 = ((CommonTree)adaptor.Nil());
 
 
                             PushFollow(Follow._deferStmt_in_statement2895);
@@ -678,13 +678,13 @@ namespace Elneza.VisualStudio.Language.Go {
                 retval.stop = input.LT(-1);
 
                 if ( (state.backtracking==0) ) {
-                    retval.tree = ((Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0));
+                    retval.tree = ((CommonTree)adaptor.RulePostProcessing(root_0));
                     adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
             }
             catch (RecognitionException e) {
                 ReportError(e);
                 Recover(input,e);
-            retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e);}
             finally {
             }
             return retval;

@@ -1,7 +1,6 @@
 namespace Elneza.VisualStudio.Language.Go
 {
 	using Antlr.Runtime;
-	using Antlr.Runtime.Tree;
 
 	public partial class GoParser : Parser
 	{

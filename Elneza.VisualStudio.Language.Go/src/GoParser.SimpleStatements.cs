@@ -48,9 +48,9 @@ namespace Elneza.VisualStudio.Language.Go {
 				// braces and semicolons select the empty statement. Any other token is a syntax
 				// error, which is reported by throwing, or by setting state.failed when inside a
 				// syntactic predicate so the caller can try another path.
-				if ( LA66_0 == BITAND || ( LA66_0 >= CHAN && LA66_0 <= CHAR_LITERAL ) || LA66_0 == IDENTIFIER || LA66_0 == 45 || LA66_0 == 51 || LA66_0 == 56 || LA66_0 == 61 || LA66_0 == LPAREN || LA66_0 == 67 || ( LA66_0 >= NOT && LA66_0 <= NUMBER ) || LA66_0 == PLUS || ( LA66_0 >= STRING_LITERAL && LA66_0 <= TIMES ) || LA66_0 == XOR ) {
+				if ( LA66_0 == BITAND || ( LA66_0 >= CHAN && LA66_0 <= CHAR_LITERAL ) || LA66_0 == IDENTIFIER || LA66_0 == KW_FUNC || LA66_0 == KW_MAP || LA66_0 == KW_STRUCT || LA66_0 == LBRACK || LA66_0 == LPAREN || LA66_0 == MINUS || ( LA66_0 >= NOT && LA66_0 <= NUMBER ) || LA66_0 == PLUS || ( LA66_0 >= STRING_LITERAL && LA66_0 <= TIMES ) || LA66_0 == XOR ) {
 					alt66 = 1;
-				} else if ( LA66_0 == -1 || LA66_0 == LBRACE || LA66_0 == RBRACE || LA66_0 == SEMI ) {
+				} else if ( LA66_0 == EOF || LA66_0 == LBRACE || LA66_0 == RBRACE || LA66_0 == SEMI ) {
 					alt66 = 2;
 				} else {
 					// While backtracking, errors are signalled through state.failed rather than
@@ -79,19 +79,19 @@ namespace Elneza.VisualStudio.Language.Go {
 						// alt63 below, or an operator accepted here will fail there.
 						int alt65 = 3;
 						switch (input.LA(1)) {
-						case 5:
+						case ANDEQ:
 						case BITCLREQ:
 						case COMMA:
 						case DEFEQ:
-						case 25:
-						case 28:
+						case DIVEQ:
+						case EQ:
 						case LSHIFTEQ:
-						case 68:
-						case 71:
-						case 77:
-						case 79:
-						case 85:
-						case 89:
+						case MINUSEQ:
+						case MODEQ:
+						case OREQ:
+						case PLUSEQ:
+						case RSHIFTEQ:
+						case TIMESEQ:
 						case XOREQ:
 							{
 								alt65 = 1;
@@ -103,7 +103,7 @@ namespace Elneza.VisualStudio.Language.Go {
 								alt65 = 2;
 							}
 							break;
-						case -1:
+						case EOF:
 						case LBRACE:
 						case RBRACE:
 						case SEMI:
@@ -149,7 +149,7 @@ namespace Elneza.VisualStudio.Language.Go {
 								// the assignOp subtree as root.
 								if (LA63_0 == DEFEQ) {
 									alt63 = 1;
-								} else if (LA63_0 == 5 || LA63_0 == BITCLREQ || LA63_0 == 25 || LA63_0 == 28 || LA63_0 == LSHIFTEQ || LA63_0 == 68 || LA63_0 == 71 || LA63_0 == 77 || LA63_0 == 79 || LA63_0 == 85 || LA63_0 == 89 || LA63_0 == XOREQ) {
+								} else if (LA63_0 == ANDEQ || LA63_0 == BITCLREQ || LA63_0 == DIVEQ || LA63_0 == EQ || LA63_0 == LSHIFTEQ || LA63_0 == MINUSEQ || LA63_0 == MODEQ || LA63_0 == OREQ || LA63_0 == PLUSEQ || LA63_0 == RSHIFTEQ || LA63_0 == TIMESEQ || LA63_0 == XOREQ) {
 									alt63 = 2;
 								} else {
 									if (state.backtracking > 0) { state.failed = true; return retval; }

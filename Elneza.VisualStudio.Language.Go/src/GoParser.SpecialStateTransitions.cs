@@ -1,29 +1,15 @@
-using System;
-using System.Collections.Generic;
-using System.CodeDom.Compiler;
-
-using DataStreamType = Antlr.Runtime.ANTLRInputStream;
-
 namespace Elneza.VisualStudio.Language.Go
 {
-	using System;
 	using Antlr.Runtime;
-	using Antlr.Runtime.Tree;
-	using Array = System.Array;
-	using DFA = Antlr.Runtime.DFA;
-	using System.Collections.Generic;
-	using System.Collections;
-	using System.CodeDom.Compiler;
-	using Stack = System.Collections.Generic.Stack<object>;
 	public partial class GoParser : Parser {
         /// <summary>
         /// Resolves the states of decision 49 that the lookahead tables alone cannot settle.
         /// Returns the next DFA state, returns -1 while backtracking when no alternative applies,
         /// and throws otherwise.
         /// </summary>
-        private int SpecialStateTransition49(Antlr.Runtime.DFA dfa, int s, Antlr.Runtime.IIntStream _input)
+        private int SpecialStateTransition49(DFA dfa, int s, IIntStream _input)
         {
-            Antlr.Runtime.ITokenStream input = (Antlr.Runtime.ITokenStream)_input;
+            ITokenStream input = (ITokenStream)_input;
             // The incoming state is kept because s is overwritten with the chosen target below.
             // The exception needs the state the decision actually failed in.
             int _s = s;
@@ -172,9 +158,9 @@ namespace Elneza.VisualStudio.Language.Go
         /// Resolves the predicate-dependent states of decision 56. Unlike decisions 49, 67 and 71,
         /// no case here has an unconditional fallback.
         /// </summary>
-        private int SpecialStateTransition56(Antlr.Runtime.DFA dfa, int s, Antlr.Runtime.IIntStream _input)
+        private int SpecialStateTransition56(DFA dfa, int s, IIntStream _input)
         {
-            Antlr.Runtime.ITokenStream input = (Antlr.Runtime.ITokenStream)_input;
+            ITokenStream input = (ITokenStream)_input;
             int _s = s;
             switch (s)
             {
@@ -306,9 +292,9 @@ namespace Elneza.VisualStudio.Language.Go
         /// Decision 57 mixes plain token tests with predicates. In state 0 the token alone settles
         /// some cases, and a speculative parse is needed only for operator tokens.
         /// </summary>
-        private int SpecialStateTransition57(Antlr.Runtime.DFA dfa, int s, Antlr.Runtime.IIntStream _input)
+        private int SpecialStateTransition57(DFA dfa, int s, IIntStream _input)
         {
-            Antlr.Runtime.ITokenStream input = (Antlr.Runtime.ITokenStream)_input;
+            ITokenStream input = (ITokenStream)_input;
             int _s = s;
             switch (s)
             {
@@ -318,20 +304,20 @@ namespace Elneza.VisualStudio.Language.Go
                     int index57_1 = input.Index;
                     input.Rewind();
                     s = -1;
-                    // A value of -1 from LA means end of input, so this branch also covers the
+                    // EOF is one of these follow tokens, so this branch also covers the
                     // file ending at this point. These follow tokens choose state 1 without
                     // running any predicate.
-                    if (((LA57_1 == -1 || LA57_1 == 5 || LA57_1 == BITCLREQ || (LA57_1 >= COLON && LA57_1 <= COMMA) || (LA57_1 >= DEC && LA57_1 <= DEFEQ) || LA57_1 == 25 || LA57_1 == 28 || LA57_1 == 33 || LA57_1 == LBRACE || LA57_1 == 65 || LA57_1 == 68 || LA57_1 == MODEQ || LA57_1 == 77 || LA57_1 == 79 || (LA57_1 >= RBRACE && LA57_1 <= RPAREN) || (LA57_1 >= RSHIFTEQ && LA57_1 <= SEMI) || LA57_1 == TIMESEQ || LA57_1 == XOREQ))) { s = 1; }
+                    if (((LA57_1 == EOF || LA57_1 == ANDEQ || LA57_1 == BITCLREQ || (LA57_1 >= COLON && LA57_1 <= COMMA) || (LA57_1 >= DEC && LA57_1 <= DEFEQ) || LA57_1 == DIVEQ || LA57_1 == EQ || LA57_1 == INC || LA57_1 == LBRACE || LA57_1 == LSHIFTEQ || LA57_1 == MINUSEQ || LA57_1 == MODEQ || LA57_1 == OREQ || LA57_1 == PLUSEQ || (LA57_1 >= RBRACE && LA57_1 <= RPAREN) || (LA57_1 >= RSHIFTEQ && LA57_1 <= SEMI) || LA57_1 == TIMESEQ || LA57_1 == XOREQ))) { s = 1; }
 
                     else if (((LA57_1 == CHAN))) { s = 14; }
 
-                    else if ((LA57_1 == 4 || LA57_1 == OR) && (false != (EvaluatePredicate(synpred12_Go_fragment)))) { s = 15; }
+                    else if ((LA57_1 == AND || LA57_1 == OR) && (false != (EvaluatePredicate(synpred12_Go_fragment)))) { s = 15; }
 
-                    else if (((LA57_1 >= EQEQ && LA57_1 <= GT) || LA57_1 == 62 || LA57_1 == 66 || LA57_1 == NEQ) && (false != (EvaluatePredicate(synpred12_Go_fragment)))) { s = 16; }
+                    else if (((LA57_1 >= EQEQ && LA57_1 <= GT) || LA57_1 == LE || LA57_1 == LT || LA57_1 == NEQ) && (false != (EvaluatePredicate(synpred12_Go_fragment)))) { s = 16; }
 
-                    else if ((LA57_1 == BITOR || LA57_1 == MINUS || LA57_1 == 78 || LA57_1 == XOR) && (false != (EvaluatePredicate(synpred12_Go_fragment)))) { s = 17; }
+                    else if ((LA57_1 == BITOR || LA57_1 == MINUS || LA57_1 == PLUS || LA57_1 == XOR) && (false != (EvaluatePredicate(synpred12_Go_fragment)))) { s = 17; }
 
-                    else if (((LA57_1 >= BITAND && LA57_1 <= BITCLR) || LA57_1 == 24 || LA57_1 == 64 || LA57_1 == 70 || LA57_1 == 84 || LA57_1 == TIMES) && (false != (EvaluatePredicate(synpred12_Go_fragment)))) { s = 18; }
+                    else if (((LA57_1 >= BITAND && LA57_1 <= BITCLR) || LA57_1 == DIV || LA57_1 == LSHIFT || LA57_1 == MOD || LA57_1 == RSHIFT || LA57_1 == TIMES) && (false != (EvaluatePredicate(synpred12_Go_fragment)))) { s = 18; }
 
                     // Reached on every path through case 0. Even branches that ran no predicate
                     // restore the index, because Rewind already moved the stream.
@@ -366,9 +352,9 @@ namespace Elneza.VisualStudio.Language.Go
         /// Resolves decision 67. State 0 sorts the next token into groups of starting tokens. The
         /// remaining states only choose between the predicate target 9 and the fallback 10.
         /// </summary>
-        private int SpecialStateTransition67(Antlr.Runtime.DFA dfa, int s, Antlr.Runtime.IIntStream _input)
+        private int SpecialStateTransition67(DFA dfa, int s, IIntStream _input)
         {
-            Antlr.Runtime.ITokenStream input = (Antlr.Runtime.ITokenStream)_input;
+            ITokenStream input = (ITokenStream)_input;
             int _s = s;
             switch (s)
             {
@@ -380,9 +366,9 @@ namespace Elneza.VisualStudio.Language.Go
                     s = -1;
                     // Each group of tokens maps to its own state. Because this is an else-if
                     // chain, a token listed in two groups would always take the earlier one.
-                    if (((LA67_16 == XOR || LA67_16 == 74 || LA67_16 == 78 || LA67_16 == MINUS || LA67_16 == TIMES || LA67_16 == BITAND || LA67_16 == CHAN))) { s = 1; }
+                    if (((LA67_16 == XOR || LA67_16 == NOT || LA67_16 == PLUS || LA67_16 == MINUS || LA67_16 == TIMES || LA67_16 == BITAND || LA67_16 == CHAN))) { s = 1; }
 
-                    else if (((LA67_16 == STRING_LITERAL || LA67_16 == CHAR_LITERAL || LA67_16 == 75))) { s = 2; }
+                    else if (((LA67_16 == STRING_LITERAL || LA67_16 == CHAR_LITERAL || LA67_16 == NUMBER))) { s = 2; }
 
                     else if (((LA67_16 == KW_STRUCT))) { s = 3; }
 
@@ -531,9 +517,9 @@ namespace Elneza.VisualStudio.Language.Go
         /// different predicate. A change to one of the two token lists has to be checked against
         /// the other.
         /// </summary>
-        private int SpecialStateTransition71(Antlr.Runtime.DFA dfa, int s, Antlr.Runtime.IIntStream _input)
+        private int SpecialStateTransition71(DFA dfa, int s, IIntStream _input)
         {
-            Antlr.Runtime.ITokenStream input = (Antlr.Runtime.ITokenStream)_input;
+            ITokenStream input = (ITokenStream)_input;
             int _s = s;
             switch (s)
             {
@@ -543,9 +529,9 @@ namespace Elneza.VisualStudio.Language.Go
                     int index71_16 = input.Index;
                     input.Rewind();
                     s = -1;
-                    if (((LA71_16 == XOR || LA71_16 == 74 || LA71_16 == 78 || LA71_16 == MINUS || LA71_16 == TIMES || LA71_16 == BITAND || LA71_16 == CHAN))) { s = 1; }
+                    if (((LA71_16 == XOR || LA71_16 == NOT || LA71_16 == PLUS || LA71_16 == MINUS || LA71_16 == TIMES || LA71_16 == BITAND || LA71_16 == CHAN))) { s = 1; }
 
-                    else if (((LA71_16 == STRING_LITERAL || LA71_16 == CHAR_LITERAL || LA71_16 == 75))) { s = 2; }
+                    else if (((LA71_16 == STRING_LITERAL || LA71_16 == CHAR_LITERAL || LA71_16 == NUMBER))) { s = 2; }
 
                     else if (((LA71_16 == KW_STRUCT))) { s = 3; }
 

@@ -1,11 +1,6 @@
 namespace  Elneza.VisualStudio.Language.Go 
 {
-    using System;
-    using System.Collections.Generic;
     using Antlr.Runtime;
-    using Stack = System.Collections.Generic.Stack<object>;
-    using IList = System.Collections.IList;
-    using ArrayList = System.Collections.ArrayList;
     using Antlr.Runtime.Tree;
     public partial class GoParser : Parser
     {
@@ -34,9 +29,9 @@ namespace  Elneza.VisualStudio.Language.Go
 						// group and SEMI also require synpred16 to succeed; the other token groups
 						// pick their state on the token type alone. The order of the branches
 						// matters, because the first match wins.
-						if ( (LA76_1 == XOR || LA76_1 == 13 || LA76_1 == 17 || LA76_1 == 67 || LA76_1 == 74 || LA76_1 == 78 || LA76_1 == 88) && (EvaluatePredicate(synpred16_Go_fragment)) ) { s = 1; }
+						if ( (LA76_1 == XOR || LA76_1 == BITAND || LA76_1 == CHAN || LA76_1 == MINUS || LA76_1 == NOT || LA76_1 == PLUS || LA76_1 == TIMES) && (EvaluatePredicate(synpred16_Go_fragment)) ) { s = 1; }
 
-						else if ( (LA76_1 == STRING_LITERAL || LA76_1 == 18 || LA76_1 == 75) ) { s = 2; }
+						else if ( (LA76_1 == STRING_LITERAL || LA76_1 == CHAR_LITERAL || LA76_1 == NUMBER) ) { s = 2; }
 
 						else if ( (LA76_1 == KW_STRUCT) ) { s = 3; }
 
@@ -380,7 +375,7 @@ namespace  Elneza.VisualStudio.Language.Go
 						// through synpred20.
 						if ( (LA87_1 == CHAN) ) { s = 1; }
 
-						else if ( (LA87_1 == STRING_LITERAL || LA87_1 == 18 || LA87_1 == 75) && (EvaluatePredicate(synpred20_Go_fragment)) ) { s = 2; }
+						else if ( (LA87_1 == STRING_LITERAL || LA87_1 == CHAR_LITERAL || LA87_1 == NUMBER) && (EvaluatePredicate(synpred20_Go_fragment)) ) { s = 2; }
 
 						else if ( (LA87_1 == KW_STRUCT) && (EvaluatePredicate(synpred20_Go_fragment)) ) { s = 3; }
 
@@ -394,7 +389,7 @@ namespace  Elneza.VisualStudio.Language.Go
 
 						else if ( (LA87_1 == KW_FUNC) && (EvaluatePredicate(synpred20_Go_fragment)) ) { s = 8; }
 
-						else if ( (LA87_1 == XOR || LA87_1 == 13 || LA87_1 == 67 || LA87_1 == 74 || LA87_1 == 78 || LA87_1 == 88) && (EvaluatePredicate(synpred20_Go_fragment)) ) { s = 9; }
+						else if ( (LA87_1 == XOR || LA87_1 == BITAND || LA87_1 == MINUS || LA87_1 == NOT || LA87_1 == PLUS || LA87_1 == TIMES) && (EvaluatePredicate(synpred20_Go_fragment)) ) { s = 9; }
 
 						input.Seek(index87_1);
 

@@ -112,7 +112,7 @@ namespace Elneza.VisualStudio.Language.Go
 				        // expression; otherwise the comma is left unconsumed for the enclosing
 				        // rule, so a trailing comma ends the list instead of failing inside
 				        // expression().
-				        if ( (LA14_2 == BITAND || (LA14_2 >= CHAN && LA14_2 <= CHAR_LITERAL) || LA14_2 == IDENTIFIER || LA14_2 == 45 || LA14_2 == KW_MAP || LA14_2 == 56 || LA14_2 == 61 || LA14_2 == LPAREN || LA14_2 == 67 || (LA14_2 >= NOT && LA14_2 <= NUMBER) || LA14_2 == PLUS || (LA14_2 >= STRING_LITERAL && LA14_2 <= TIMES) || LA14_2 == XOR) )
+				        if ( (LA14_2 == BITAND || (LA14_2 >= CHAN && LA14_2 <= CHAR_LITERAL) || LA14_2 == IDENTIFIER || LA14_2 == KW_FUNC || LA14_2 == KW_MAP || LA14_2 == KW_STRUCT || LA14_2 == LBRACK || LA14_2 == LPAREN || LA14_2 == MINUS || (LA14_2 >= NOT && LA14_2 <= NUMBER) || LA14_2 == PLUS || (LA14_2 >= STRING_LITERAL && LA14_2 <= TIMES) || LA14_2 == XOR) )
 				        {
 				            alt14 = 1;
 				        }
@@ -529,7 +529,7 @@ namespace Elneza.VisualStudio.Language.Go
 					// The tokens that can start a type pick the typed form; a bare '=' picks the
 					// untyped form. Any other token is a syntax error, because a var spec needs
 					// either a type or an initializer.
-					if ( (LA25_0 == CHAN || LA25_0 == IDENTIFIER || LA25_0 == KW_CHAN || LA25_0 == 45 || (LA25_0 >= KW_INTERFACE && LA25_0 <= KW_MAP) || LA25_0 == 56 || LA25_0 == 61 || LA25_0 == LPAREN || LA25_0 == TIMES) )
+					if ( (LA25_0 == CHAN || LA25_0 == IDENTIFIER || LA25_0 == KW_CHAN || LA25_0 == KW_FUNC || (LA25_0 >= KW_INTERFACE && LA25_0 <= KW_MAP) || LA25_0 == KW_STRUCT || LA25_0 == LBRACK || LA25_0 == LPAREN || LA25_0 == TIMES) )
 					{
 						alt25 = 1;
 					}

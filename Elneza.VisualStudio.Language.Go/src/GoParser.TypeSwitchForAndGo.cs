@@ -1,34 +1,37 @@
 namespace Elneza.VisualStudio.Language.Go
 {
-	public partial class GoParser : Antlr.Runtime.Parser
+	using Antlr.Runtime;
+	using Antlr.Runtime.Tree;
+
+	public partial class GoParser : Parser
 	{
 		// $ANTLR start typeSwitchGuard
 		// Go.g:748:1: typeSwitchGuard : ( IDENTIFIER DEFEQ )? primaryExpr DOT LPAREN KW_TYPE RPAREN ;
 		// $ANTLR start "typeSwitchGuard"
-		private Elneza.VisualStudio.Language.Go.GoParser.typeSwitchGuard_return typeSwitchGuard()
+		private GoParser.typeSwitchGuard_return typeSwitchGuard()
 		{
 			// Parses the guard of a Go type switch, with an optional binding, such as "v :=
 			// x.(type)" or just "x.(type)". The result keeps every token (name, :=, dot,
 			// parentheses, type keyword) as flat siblings under a nil root.
-			Elneza.VisualStudio.Language.Go.GoParser.typeSwitchGuard_return retval = new Elneza.VisualStudio.Language.Go.GoParser.typeSwitchGuard_return();
+			GoParser.typeSwitchGuard_return retval = new GoParser.typeSwitchGuard_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Antlr.Runtime.IToken IDENTIFIER325 = null;
-			Antlr.Runtime.IToken DEFEQ326 = null;
-			Antlr.Runtime.IToken DOT328 = null;
-			Antlr.Runtime.IToken LPAREN329 = null;
-			Antlr.Runtime.IToken KW_TYPE330 = null;
-			Antlr.Runtime.IToken RPAREN331 = null;
-			Elneza.VisualStudio.Language.Go.GoParser.primaryExpr_return primaryExpr327 = default(Elneza.VisualStudio.Language.Go.GoParser.primaryExpr_return);
+			IToken IDENTIFIER325 = null;
+			IToken DEFEQ326 = null;
+			IToken DOT328 = null;
+			IToken LPAREN329 = null;
+			IToken KW_TYPE330 = null;
+			IToken RPAREN331 = null;
+			GoParser.primaryExpr_return primaryExpr327 = default(GoParser.primaryExpr_return);
 
-			Antlr.Runtime.Tree.CommonTree IDENTIFIER325_tree=null;
-			Antlr.Runtime.Tree.CommonTree DEFEQ326_tree=null;
-			Antlr.Runtime.Tree.CommonTree DOT328_tree=null;
-			Antlr.Runtime.Tree.CommonTree LPAREN329_tree=null;
-			Antlr.Runtime.Tree.CommonTree KW_TYPE330_tree=null;
-			Antlr.Runtime.Tree.CommonTree RPAREN331_tree=null;
+			CommonTree IDENTIFIER325_tree=null;
+			CommonTree DEFEQ326_tree=null;
+			CommonTree DOT328_tree=null;
+			CommonTree LPAREN329_tree=null;
+			CommonTree KW_TYPE330_tree=null;
+			CommonTree RPAREN331_tree=null;
 
 			try 
 			{
@@ -37,7 +40,7 @@ namespace Elneza.VisualStudio.Language.Go
 				{
 				// A nil root collects the children as a flat list. RulePostProcessing later
 				// collapses it, so a single child becomes the rule's tree itself.
-				root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				root_0 = (CommonTree)adaptor.Nil();
 
 				// Go.g:749:4: ( IDENTIFIER DEFEQ )?
 				int alt156 = 2;
@@ -64,17 +67,17 @@ namespace Elneza.VisualStudio.Language.Go
 				        	// When state.failed is set, Match has failed while speculating. The
 				        	// rule returns at once instead of throwing, and the caller is expected
 				        	// to check the flag.
-				        	IDENTIFIER325 = (Antlr.Runtime.IToken)Match(input,IDENTIFIER,Follow._IDENTIFIER_in_typeSwitchGuard3432); if (state.failed) return retval;
+				        	IDENTIFIER325 = (IToken)Match(input,IDENTIFIER,Follow._IDENTIFIER_in_typeSwitchGuard3432); if (state.failed) return retval;
 				        	// Tree nodes are built only when not backtracking. A speculative pass
 				        	// must not leave nodes behind, because its input is rewound and
 				        	// reparsed.
 				        	if ( state.backtracking == 0 )
-				        	{IDENTIFIER325_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(IDENTIFIER325);
+				        	{IDENTIFIER325_tree = (CommonTree)adaptor.Create(IDENTIFIER325);
 				        		adaptor.AddChild(root_0, IDENTIFIER325_tree);
 				        	}
-				        	DEFEQ326 = (Antlr.Runtime.IToken)Match(input,DEFEQ,Follow._DEFEQ_in_typeSwitchGuard3434); if (state.failed) return retval;
+				        	DEFEQ326 = (IToken)Match(input,DEFEQ,Follow._DEFEQ_in_typeSwitchGuard3434); if (state.failed) return retval;
 				        	if ( state.backtracking == 0 )
-				        	{DEFEQ326_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(DEFEQ326);
+				        	{DEFEQ326_tree = (CommonTree)adaptor.Create(DEFEQ326);
 				        		adaptor.AddChild(root_0, DEFEQ326_tree);
 				        	}
 
@@ -84,7 +87,7 @@ namespace Elneza.VisualStudio.Language.Go
 				}
 
 				// PushFollow records which tokens may follow this call, for use in
-				// resynchronization. The decrement after the call pops it again. The two must stay
+				// resynchronization. PopFollow after the call pops it again. The two must stay
 				// paired, or later recovery uses the wrong follow set.
 				PushFollow(Follow._primaryExpr_in_typeSwitchGuard3438);
 				primaryExpr327 = primaryExpr();
@@ -92,24 +95,24 @@ namespace Elneza.VisualStudio.Language.Go
 				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, primaryExpr327.Tree);
-				DOT328 = (Antlr.Runtime.IToken)Match(input,DOT,Follow._DOT_in_typeSwitchGuard3440); if (state.failed) return retval;
+				DOT328 = (IToken)Match(input,DOT,Follow._DOT_in_typeSwitchGuard3440); if (state.failed) return retval;
 				if ( state.backtracking == 0 )
-				{DOT328_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(DOT328);
+				{DOT328_tree = (CommonTree)adaptor.Create(DOT328);
 					adaptor.AddChild(root_0, DOT328_tree);
 				}
-				LPAREN329 = (Antlr.Runtime.IToken)Match(input,LPAREN,Follow._LPAREN_in_typeSwitchGuard3442); if (state.failed) return retval;
+				LPAREN329 = (IToken)Match(input,LPAREN,Follow._LPAREN_in_typeSwitchGuard3442); if (state.failed) return retval;
 				if ( state.backtracking == 0 )
-				{LPAREN329_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(LPAREN329);
+				{LPAREN329_tree = (CommonTree)adaptor.Create(LPAREN329);
 					adaptor.AddChild(root_0, LPAREN329_tree);
 				}
-				KW_TYPE330 = (Antlr.Runtime.IToken)Match(input,KW_TYPE,Follow._KW_TYPE_in_typeSwitchGuard3444); if (state.failed) return retval;
+				KW_TYPE330 = (IToken)Match(input,KW_TYPE,Follow._KW_TYPE_in_typeSwitchGuard3444); if (state.failed) return retval;
 				if ( state.backtracking == 0 )
-				{KW_TYPE330_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(KW_TYPE330);
+				{KW_TYPE330_tree = (CommonTree)adaptor.Create(KW_TYPE330);
 					adaptor.AddChild(root_0, KW_TYPE330_tree);
 				}
-				RPAREN331 = (Antlr.Runtime.IToken)Match(input,RPAREN,Follow._RPAREN_in_typeSwitchGuard3446); if (state.failed) return retval;
+				RPAREN331 = (IToken)Match(input,RPAREN,Follow._RPAREN_in_typeSwitchGuard3446); if (state.failed) return retval;
 				if ( state.backtracking == 0 )
-				{RPAREN331_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(RPAREN331);
+				{RPAREN331_tree = (CommonTree)adaptor.Create(RPAREN331);
 					adaptor.AddChild(root_0, RPAREN331_tree);
 				}
 
@@ -121,18 +124,18 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				// ReportError records the syntax error, and Recover skips tokens to resynchronize.
 				// The error node spans from the rule's first token to the last consumed one, so
 				// callers still receive a tree instead of null.
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
@@ -145,31 +148,31 @@ namespace Elneza.VisualStudio.Language.Go
 		// $ANTLR start typeCaseClause
 		// Go.g:754:1: typeCaseClause : typeSwitchCase COLON (statement SEMI )* ;
 		// $ANTLR start "typeCaseClause"
-		private Elneza.VisualStudio.Language.Go.GoParser.typeCaseClause_return typeCaseClause()
+		private GoParser.typeCaseClause_return typeCaseClause()
 		{
 			// Parses one type-switch clause: a case or default head, a colon, then zero or more
 			// statements, each ending in SEMI.
-			Elneza.VisualStudio.Language.Go.GoParser.typeCaseClause_return retval = new Elneza.VisualStudio.Language.Go.GoParser.typeCaseClause_return();
+			GoParser.typeCaseClause_return retval = new GoParser.typeCaseClause_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Antlr.Runtime.IToken COLON333 = null;
-			Antlr.Runtime.IToken SEMI335 = null;
-			Elneza.VisualStudio.Language.Go.GoParser.typeSwitchCase_return typeSwitchCase332 = default(Elneza.VisualStudio.Language.Go.GoParser.typeSwitchCase_return);
+			IToken COLON333 = null;
+			IToken SEMI335 = null;
+			GoParser.typeSwitchCase_return typeSwitchCase332 = default(GoParser.typeSwitchCase_return);
 
-			Elneza.VisualStudio.Language.Go.GoParser.statement_return statement334 = default(Elneza.VisualStudio.Language.Go.GoParser.statement_return);
+			GoParser.statement_return statement334 = default(GoParser.statement_return);
 
 
-			Antlr.Runtime.Tree.CommonTree COLON333_tree=null;
-			Antlr.Runtime.Tree.CommonTree SEMI335_tree=null;
+			CommonTree COLON333_tree=null;
+			CommonTree SEMI335_tree=null;
 
 			try 
 			{
 				// Go.g:755:2: ( typeSwitchCase COLON ( statement SEMI )* )
 				// Go.g:755:4: typeSwitchCase COLON ( statement SEMI )*
 				{
-				root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				root_0 = (CommonTree)adaptor.Nil();
 
 				PushFollow(Follow._typeSwitchCase_in_typeCaseClause3457);
 				typeSwitchCase332 = typeSwitchCase();
@@ -177,9 +180,9 @@ namespace Elneza.VisualStudio.Language.Go
 				PopFollow();
 				if (state.failed) return retval;
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, typeSwitchCase332.Tree);
-				COLON333 = (Antlr.Runtime.IToken)Match(input,COLON,Follow._COLON_in_typeCaseClause3459); if (state.failed) return retval;
+				COLON333 = (IToken)Match(input,COLON,Follow._COLON_in_typeCaseClause3459); if (state.failed) return retval;
 				if ( state.backtracking == 0 )
-				{COLON333_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(COLON333);
+				{COLON333_tree = (CommonTree)adaptor.Create(COLON333);
 					adaptor.AddChild(root_0, COLON333_tree);
 				}
 				// Go.g:755:25: ( statement SEMI )*
@@ -191,7 +194,7 @@ namespace Elneza.VisualStudio.Language.Go
 					// This set holds the tokens that may begin a statement, including SEMI. Any
 					// token outside it ends the loop. A clause with no statements is therefore
 					// valid, and its tree is just the head and the colon.
-					if ( (LA159_0 == BITAND || (LA159_0 >= CHAN && LA159_0 <= CHAR_LITERAL) || LA159_0 == IDENTIFIER || LA159_0 == 35 || (LA159_0 >= KW_CONST && LA159_0 <= KW_CONTINUE) || LA159_0 == KW_DEFER || (LA159_0 >= KW_FALLTHROUGH && LA159_0 <= KW_IF) || LA159_0 == KW_MAP || (LA159_0 >= KW_RETURN && LA159_0 <= LBRACK) || LA159_0 == LPAREN || LA159_0 == 67 || (LA159_0 >= NOT && LA159_0 <= NUMBER) || LA159_0 == PLUS || (LA159_0 >= SEMI && LA159_0 <= TIMES) || LA159_0 == XOR) )
+					if ( (LA159_0 == BITAND || (LA159_0 >= CHAN && LA159_0 <= CHAR_LITERAL) || LA159_0 == IDENTIFIER || LA159_0 == KW_BREAK || (LA159_0 >= KW_CONST && LA159_0 <= KW_CONTINUE) || LA159_0 == KW_DEFER || (LA159_0 >= KW_FALLTHROUGH && LA159_0 <= KW_IF) || LA159_0 == KW_MAP || (LA159_0 >= KW_RETURN && LA159_0 <= LBRACK) || LA159_0 == LPAREN || LA159_0 == MINUS || (LA159_0 >= NOT && LA159_0 <= NUMBER) || LA159_0 == PLUS || (LA159_0 >= SEMI && LA159_0 <= TIMES) || LA159_0 == XOR) )
 					{
 						alt159 = 1;
 					}
@@ -208,9 +211,9 @@ namespace Elneza.VisualStudio.Language.Go
 							PopFollow();
 							if (state.failed) return retval;
 							if ( state.backtracking == 0 ) adaptor.AddChild(root_0, statement334.Tree);
-							SEMI335 = (Antlr.Runtime.IToken)Match(input,SEMI,Follow._SEMI_in_typeCaseClause3464); if (state.failed) return retval;
+							SEMI335 = (IToken)Match(input,SEMI,Follow._SEMI_in_typeCaseClause3464); if (state.failed) return retval;
 							if ( state.backtracking == 0 )
-							{SEMI335_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(SEMI335);
+							{SEMI335_tree = (CommonTree)adaptor.Create(SEMI335);
 								adaptor.AddChild(root_0, SEMI335_tree);
 							}
 
@@ -233,15 +236,15 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
@@ -254,21 +257,21 @@ namespace Elneza.VisualStudio.Language.Go
 		// $ANTLR start typeSwitchCase
 		// Go.g:757:1: typeSwitchCase : ( KW_CASE ^ typeList | KW_DEFAULT );
 		// $ANTLR start "typeSwitchCase"
-		private Elneza.VisualStudio.Language.Go.GoParser.typeSwitchCase_return typeSwitchCase()
+		private GoParser.typeSwitchCase_return typeSwitchCase()
 		{
 			// Parses a clause head. "case" takes a type list, and "default" stands alone.
-			Elneza.VisualStudio.Language.Go.GoParser.typeSwitchCase_return retval = new Elneza.VisualStudio.Language.Go.GoParser.typeSwitchCase_return();
+			GoParser.typeSwitchCase_return retval = new GoParser.typeSwitchCase_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Antlr.Runtime.IToken KW_CASE336 = null;
-			Antlr.Runtime.IToken KW_DEFAULT338 = null;
-			Elneza.VisualStudio.Language.Go.GoParser.typeList_return typeList337 = default(Elneza.VisualStudio.Language.Go.GoParser.typeList_return);
+			IToken KW_CASE336 = null;
+			IToken KW_DEFAULT338 = null;
+			GoParser.typeList_return typeList337 = default(GoParser.typeList_return);
 
 
-			Antlr.Runtime.Tree.CommonTree KW_CASE336_tree=null;
-			Antlr.Runtime.Tree.CommonTree KW_DEFAULT338_tree=null;
+			CommonTree KW_CASE336_tree=null;
+			CommonTree KW_DEFAULT338_tree=null;
 
 			try 
 			{
@@ -290,8 +293,8 @@ namespace Elneza.VisualStudio.Language.Go
 					// failure. Otherwise it raises NoViableAltException, which the catch below
 					// reports and recovers from.
 					if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-					Antlr.Runtime.NoViableAltException nvae_d160s0 =
-						new Antlr.Runtime.NoViableAltException("", 80, 0, input);
+					NoViableAltException nvae_d160s0 =
+						new NoViableAltException("", 80, 0, input);
 
 					throw nvae_d160s0;
 				}
@@ -300,15 +303,15 @@ namespace Elneza.VisualStudio.Language.Go
 				    case 1 :
 				        // KW_CASE ^ typeList
 				        {
-				        	root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				        	root_0 = (CommonTree)adaptor.Nil();
 
-				        	KW_CASE336 = (Antlr.Runtime.IToken)Match(input,KW_CASE,Follow._KW_CASE_in_typeSwitchCase3477); if (state.failed) return retval;
+				        	KW_CASE336 = (IToken)Match(input,KW_CASE,Follow._KW_CASE_in_typeSwitchCase3477); if (state.failed) return retval;
 				        	if ( state.backtracking == 0 )
-				        	{KW_CASE336_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(KW_CASE336);
+				        	{KW_CASE336_tree = (CommonTree)adaptor.Create(KW_CASE336);
 				        		// BecomeRoot makes the case token the parent, so the types hang
 				        		// beneath it. The default token stays a plain leaf with no
 				        		// children.
-				        		root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.BecomeRoot(KW_CASE336_tree, root_0);
+				        		root_0 = (CommonTree)adaptor.BecomeRoot(KW_CASE336_tree, root_0);
 				        	}
 				        	PushFollow(Follow._typeList_in_typeSwitchCase3480);
 				        	typeList337 = typeList();
@@ -321,11 +324,11 @@ namespace Elneza.VisualStudio.Language.Go
 				    case 2 :
 				        // KW_DEFAULT
 				        {
-				        	root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				        	root_0 = (CommonTree)adaptor.Nil();
 
-				        	KW_DEFAULT338 = (Antlr.Runtime.IToken)Match(input,KW_DEFAULT,Follow._KW_DEFAULT_in_typeSwitchCase3485); if (state.failed) return retval;
+				        	KW_DEFAULT338 = (IToken)Match(input,KW_DEFAULT,Follow._KW_DEFAULT_in_typeSwitchCase3485); if (state.failed) return retval;
 				        	if ( state.backtracking == 0 )
-				        	{KW_DEFAULT338_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(KW_DEFAULT338);
+				        	{KW_DEFAULT338_tree = (CommonTree)adaptor.Create(KW_DEFAULT338);
 				        		adaptor.AddChild(root_0, KW_DEFAULT338_tree);
 				        	}
 
@@ -337,15 +340,15 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
@@ -358,26 +361,26 @@ namespace Elneza.VisualStudio.Language.Go
 		// $ANTLR start typeList
 		// Go.g:762:1: typeList : type ( COMMA ! type )* ;
 		// $ANTLR start "typeList"
-		private Elneza.VisualStudio.Language.Go.GoParser.typeList_return typeList()
+		private GoParser.typeList_return typeList()
 		{
 			// Parses one or more comma-separated types. The commas are consumed but left out of
 			// the tree, so "int, string" yields two type children and nothing between them.
-			Elneza.VisualStudio.Language.Go.GoParser.typeList_return retval = new Elneza.VisualStudio.Language.Go.GoParser.typeList_return();
+			GoParser.typeList_return retval = new GoParser.typeList_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Antlr.Runtime.IToken COMMA340 = null;
-			Elneza.VisualStudio.Language.Go.GoParser.type_return type339 = default(Elneza.VisualStudio.Language.Go.GoParser.type_return);
+			IToken COMMA340 = null;
+			GoParser.type_return type339 = default(GoParser.type_return);
 
-			Elneza.VisualStudio.Language.Go.GoParser.type_return type341 = default(Elneza.VisualStudio.Language.Go.GoParser.type_return);
+			GoParser.type_return type341 = default(GoParser.type_return);
 
 
 			try 
 			{
 				// type ( COMMA ! type )*
 				{
-				root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				root_0 = (CommonTree)adaptor.Nil();
 
 				PushFollow(Follow._type_in_typeList3496);
 				type339 = type();
@@ -408,7 +411,7 @@ namespace Elneza.VisualStudio.Language.Go
 						{
 							// The comma is matched only to advance the input. No node is created
 							// for it.
-							COMMA340 = (Antlr.Runtime.IToken)Match(input,COMMA,Follow._COMMA_in_typeList3499); if (state.failed) return retval;
+							COMMA340 = (IToken)Match(input,COMMA,Follow._COMMA_in_typeList3499); if (state.failed) return retval;
 							PushFollow(Follow._type_in_typeList3502);
 							type341 = type();
 
@@ -433,15 +436,15 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
@@ -454,38 +457,38 @@ namespace Elneza.VisualStudio.Language.Go
 		// $ANTLR start forStmt
 		// Go.g:771:1: forStmt : KW_FOR ^ ( rangeClause | forClause | condition )? block ;
 		// $ANTLR start "forStmt"
-		private Elneza.VisualStudio.Language.Go.GoParser.forStmt_return forStmt()
+		private GoParser.forStmt_return forStmt()
 		{
 			// Parses a for statement. The for keyword becomes the root, with at most one header
 			// child followed by the block.
-			Elneza.VisualStudio.Language.Go.GoParser.forStmt_return retval = new Elneza.VisualStudio.Language.Go.GoParser.forStmt_return();
+			GoParser.forStmt_return retval = new GoParser.forStmt_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Antlr.Runtime.IToken KW_FOR342 = null;
-			Elneza.VisualStudio.Language.Go.GoParser.rangeClause_return rangeClause343 = default(Elneza.VisualStudio.Language.Go.GoParser.rangeClause_return);
+			IToken KW_FOR342 = null;
+			GoParser.rangeClause_return rangeClause343 = default(GoParser.rangeClause_return);
 
-			Elneza.VisualStudio.Language.Go.GoParser.forClause_return forClause344 = default(Elneza.VisualStudio.Language.Go.GoParser.forClause_return);
+			GoParser.forClause_return forClause344 = default(GoParser.forClause_return);
 
-			Elneza.VisualStudio.Language.Go.GoParser.condition_return condition345 = default(Elneza.VisualStudio.Language.Go.GoParser.condition_return);
+			GoParser.condition_return condition345 = default(GoParser.condition_return);
 
-			Elneza.VisualStudio.Language.Go.GoParser.block_return block346 = default(Elneza.VisualStudio.Language.Go.GoParser.block_return);
+			GoParser.block_return block346 = default(GoParser.block_return);
 
 
-			Antlr.Runtime.Tree.CommonTree KW_FOR342_tree=null;
+			CommonTree KW_FOR342_tree=null;
 
 			try 
 			{
 				// KW_FOR ^ ( rangeClause | forClause | condition )? block
 				{
-				root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				root_0 = (CommonTree)adaptor.Nil();
 
-				KW_FOR342 = (Antlr.Runtime.IToken)Match(input,KW_FOR,Follow._KW_FOR_in_forStmt3517); if (state.failed) return retval;
+				KW_FOR342 = (IToken)Match(input,KW_FOR,Follow._KW_FOR_in_forStmt3517); if (state.failed) return retval;
 				if ( state.backtracking == 0 )
-				{KW_FOR342_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(KW_FOR342);
+				{KW_FOR342_tree = (CommonTree)adaptor.Create(KW_FOR342);
 					// Every child added after this point hangs under the for node.
-					root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.BecomeRoot(KW_FOR342_tree, root_0);
+					root_0 = (CommonTree)adaptor.BecomeRoot(KW_FOR342_tree, root_0);
 				}
 
 				// ( rangeClause | forClause | condition )?
@@ -546,15 +549,15 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
@@ -567,16 +570,16 @@ namespace Elneza.VisualStudio.Language.Go
 		// $ANTLR start condition
 		// Go.g:776:1: condition : expression ;
 		// $ANTLR start "condition"
-		private Elneza.VisualStudio.Language.Go.GoParser.condition_return condition()
+		private GoParser.condition_return condition()
 		{
 			// A condition is a single expression, kept as its own rule so the tree can tell it
 			// apart from other expressions.
-			Elneza.VisualStudio.Language.Go.GoParser.condition_return retval = new Elneza.VisualStudio.Language.Go.GoParser.condition_return();
+			GoParser.condition_return retval = new GoParser.condition_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Elneza.VisualStudio.Language.Go.GoParser.expression_return expression347 = default(Elneza.VisualStudio.Language.Go.GoParser.expression_return);
+			GoParser.expression_return expression347 = default(GoParser.expression_return);
 
 
 
@@ -585,7 +588,7 @@ namespace Elneza.VisualStudio.Language.Go
 				// Go.g:777:2: ( expression )
 				// Go.g:777:4: expression
 				{
-				root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				root_0 = (CommonTree)adaptor.Nil();
 
 				PushFollow(Follow._expression_in_condition3567);
 				expression347 = expression();
@@ -600,15 +603,15 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
@@ -621,33 +624,33 @@ namespace Elneza.VisualStudio.Language.Go
 		// $ANTLR start forClause
 		// Go.g:779:1: forClause : initStmt SEMI ( condition )? SEMI postStmt ;
 		// $ANTLR start "forClause"
-		private Elneza.VisualStudio.Language.Go.GoParser.forClause_return forClause()
+		private GoParser.forClause_return forClause()
 		{
 			// Parses the three-part header "init; cond; post". The condition may be absent, but
 			// both semicolons are required.
-			Elneza.VisualStudio.Language.Go.GoParser.forClause_return retval = new Elneza.VisualStudio.Language.Go.GoParser.forClause_return();
+			GoParser.forClause_return retval = new GoParser.forClause_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Antlr.Runtime.IToken SEMI349 = null;
-			Antlr.Runtime.IToken SEMI351 = null;
-			Elneza.VisualStudio.Language.Go.GoParser.initStmt_return initStmt348 = default(Elneza.VisualStudio.Language.Go.GoParser.initStmt_return);
+			IToken SEMI349 = null;
+			IToken SEMI351 = null;
+			GoParser.initStmt_return initStmt348 = default(GoParser.initStmt_return);
 
-			Elneza.VisualStudio.Language.Go.GoParser.condition_return condition350 = default(Elneza.VisualStudio.Language.Go.GoParser.condition_return);
+			GoParser.condition_return condition350 = default(GoParser.condition_return);
 
-			Elneza.VisualStudio.Language.Go.GoParser.postStmt_return postStmt352 = default(Elneza.VisualStudio.Language.Go.GoParser.postStmt_return);
+			GoParser.postStmt_return postStmt352 = default(GoParser.postStmt_return);
 
 
-			Antlr.Runtime.Tree.CommonTree SEMI349_tree=null;
-			Antlr.Runtime.Tree.CommonTree SEMI351_tree=null;
+			CommonTree SEMI349_tree=null;
+			CommonTree SEMI351_tree=null;
 
 			try 
 			{
 				// Go.g:780:2: ( initStmt SEMI ( condition )? SEMI postStmt )
 				// Go.g:780:4: initStmt SEMI ( condition )? SEMI postStmt
 				{
-				root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				root_0 = (CommonTree)adaptor.Nil();
 
 				PushFollow(Follow._initStmt_in_forClause3581);
 				initStmt348 = initStmt();
@@ -658,9 +661,9 @@ namespace Elneza.VisualStudio.Language.Go
 				// Both semicolons are kept as tree children. When the condition is missing, this
 				// is the only way a reader of the tree can see which slot is empty. For "i := 0; ;
 				// i++" the children are init, SEMI, SEMI, post.
-				SEMI349 = (Antlr.Runtime.IToken)Match(input,SEMI,Follow._SEMI_in_forClause3583); if (state.failed) return retval;
+				SEMI349 = (IToken)Match(input,SEMI,Follow._SEMI_in_forClause3583); if (state.failed) return retval;
 				if ( state.backtracking == 0 )
-				{SEMI349_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(SEMI349);
+				{SEMI349_tree = (CommonTree)adaptor.Create(SEMI349);
 					adaptor.AddChild(root_0, SEMI349_tree);
 				}
 				// Go.g:780:18: ( condition )?
@@ -669,7 +672,7 @@ namespace Elneza.VisualStudio.Language.Go
 
 				// This set holds the tokens that may begin an expression. Any other token skips
 				// the condition, and the second SEMI is then matched directly.
-				if ( (LA163_0 == BITAND || (LA163_0 >= CHAN && LA163_0 <= CHAR_LITERAL) || LA163_0 == IDENTIFIER || LA163_0 == 45 || LA163_0 == KW_MAP || LA163_0 == 56 || LA163_0 == LBRACK || LA163_0 == LPAREN || LA163_0 == 67 || (LA163_0 >= NOT && LA163_0 <= NUMBER) || LA163_0 == PLUS || (LA163_0 >= STRING_LITERAL && LA163_0 <= TIMES) || LA163_0 == XOR) )
+				if ( (LA163_0 == BITAND || (LA163_0 >= CHAN && LA163_0 <= CHAR_LITERAL) || LA163_0 == IDENTIFIER || LA163_0 == KW_FUNC || LA163_0 == KW_MAP || LA163_0 == KW_STRUCT || LA163_0 == LBRACK || LA163_0 == LPAREN || LA163_0 == MINUS || (LA163_0 >= NOT && LA163_0 <= NUMBER) || LA163_0 == PLUS || (LA163_0 >= STRING_LITERAL && LA163_0 <= TIMES) || LA163_0 == XOR) )
 				{
 					alt163 = 1;
 				}
@@ -691,9 +694,9 @@ namespace Elneza.VisualStudio.Language.Go
 
 				// A missing second semicolon is raised here as a mismatch, after any condition has
 				// been consumed.
-				SEMI351 = (Antlr.Runtime.IToken)Match(input,SEMI,Follow._SEMI_in_forClause3588); if (state.failed) return retval;
+				SEMI351 = (IToken)Match(input,SEMI,Follow._SEMI_in_forClause3588); if (state.failed) return retval;
 				if ( state.backtracking == 0 )
-				{SEMI351_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(SEMI351);
+				{SEMI351_tree = (CommonTree)adaptor.Create(SEMI351);
 					adaptor.AddChild(root_0, SEMI351_tree);
 				}
 				PushFollow(Follow._postStmt_in_forClause3590);
@@ -709,15 +712,15 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
@@ -730,16 +733,16 @@ namespace Elneza.VisualStudio.Language.Go
 		// $ANTLR start initStmt
 		// Go.g:782:1: initStmt : simpleStmt ;
 		// $ANTLR start "initStmt"
-		private Elneza.VisualStudio.Language.Go.GoParser.initStmt_return initStmt()
+		private GoParser.initStmt_return initStmt()
 		{
 			// Init and post each wrap a simple statement, so either clause can be told apart in
 			// the tree.
-			Elneza.VisualStudio.Language.Go.GoParser.initStmt_return retval = new Elneza.VisualStudio.Language.Go.GoParser.initStmt_return();
+			GoParser.initStmt_return retval = new GoParser.initStmt_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Elneza.VisualStudio.Language.Go.GoParser.simpleStmt_return simpleStmt353 = default(Elneza.VisualStudio.Language.Go.GoParser.simpleStmt_return);
+			GoParser.simpleStmt_return simpleStmt353 = default(GoParser.simpleStmt_return);
 
 
 
@@ -748,7 +751,7 @@ namespace Elneza.VisualStudio.Language.Go
 				// Go.g:783:2: ( simpleStmt )
 				// Go.g:783:4: simpleStmt
 				{
-				root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				root_0 = (CommonTree)adaptor.Nil();
 
 				PushFollow(Follow._simpleStmt_in_initStmt3601);
 				simpleStmt353 = simpleStmt();
@@ -763,15 +766,15 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
@@ -784,14 +787,14 @@ namespace Elneza.VisualStudio.Language.Go
 		// $ANTLR start postStmt
 		// Go.g:785:1: postStmt : simpleStmt ;
 		// $ANTLR start "postStmt"
-		private Elneza.VisualStudio.Language.Go.GoParser.postStmt_return postStmt()
+		private GoParser.postStmt_return postStmt()
 		{
-			Elneza.VisualStudio.Language.Go.GoParser.postStmt_return retval = new Elneza.VisualStudio.Language.Go.GoParser.postStmt_return();
+			GoParser.postStmt_return retval = new GoParser.postStmt_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Elneza.VisualStudio.Language.Go.GoParser.simpleStmt_return simpleStmt354 = default(Elneza.VisualStudio.Language.Go.GoParser.simpleStmt_return);
+			GoParser.simpleStmt_return simpleStmt354 = default(GoParser.simpleStmt_return);
 
 
 
@@ -800,7 +803,7 @@ namespace Elneza.VisualStudio.Language.Go
 				// Go.g:786:2: ( simpleStmt )
 				// Go.g:786:4: simpleStmt
 				{
-				root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				root_0 = (CommonTree)adaptor.Nil();
 
 				PushFollow(Follow._simpleStmt_in_postStmt3612);
 				simpleStmt354 = simpleStmt();
@@ -815,15 +818,15 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
@@ -836,30 +839,30 @@ namespace Elneza.VisualStudio.Language.Go
 		// $ANTLR start rangeClause
 		// Go.g:788:1: rangeClause : expressionList ( DEFEQ | EQ ) KW_RANGE expression ;
 		// $ANTLR start "rangeClause"
-		private Elneza.VisualStudio.Language.Go.GoParser.rangeClause_return rangeClause()
+		private GoParser.rangeClause_return rangeClause()
 		{
 			// Parses "k, v := range x" or "k, v = range x". The left side is an expression list of
 			// any length.
-			Elneza.VisualStudio.Language.Go.GoParser.rangeClause_return retval = new Elneza.VisualStudio.Language.Go.GoParser.rangeClause_return();
+			GoParser.rangeClause_return retval = new GoParser.rangeClause_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Antlr.Runtime.IToken set356 = null;
-			Antlr.Runtime.IToken KW_RANGE357 = null;
-			Elneza.VisualStudio.Language.Go.GoParser.expressionList_return expressionList355 = default(Elneza.VisualStudio.Language.Go.GoParser.expressionList_return);
+			IToken set356 = null;
+			IToken KW_RANGE357 = null;
+			GoParser.expressionList_return expressionList355 = default(GoParser.expressionList_return);
 
-			Elneza.VisualStudio.Language.Go.GoParser.expression_return expression358 = default(Elneza.VisualStudio.Language.Go.GoParser.expression_return);
+			GoParser.expression_return expression358 = default(GoParser.expression_return);
 
 
-			Antlr.Runtime.Tree.CommonTree KW_RANGE357_tree=null;
+			CommonTree KW_RANGE357_tree=null;
 
 			try 
 			{
 				// Go.g:789:2: ( expressionList ( DEFEQ | EQ ) KW_RANGE expression )
 				// Go.g:789:4: expressionList ( DEFEQ | EQ ) KW_RANGE expression
 				{
-				root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				root_0 = (CommonTree)adaptor.Nil();
 
 				PushFollow(Follow._expressionList_in_rangeClause3623);
 				expressionList355 = expressionList();
@@ -869,11 +872,11 @@ namespace Elneza.VisualStudio.Language.Go
 				if ( state.backtracking == 0 ) adaptor.AddChild(root_0, expressionList355.Tree);
 				// The operator is matched as a set: either DEFEQ or EQ is taken, and a node is
 				// created from whichever one appears.
-				set356 = (Antlr.Runtime.IToken)input.LT(1);
+				set356 = (IToken)input.LT(1);
 				if ( input.LA(1) == DEFEQ || input.LA(1) == EQ ) 
 				{
 				    input.Consume();
-				    if ( state.backtracking == 0 ) adaptor.AddChild(root_0, (Antlr.Runtime.Tree.CommonTree)adaptor.Create(set356));
+				    if ( state.backtracking == 0 ) adaptor.AddChild(root_0, (CommonTree)adaptor.Create(set356));
 				    // Clearing errorRecovery ends any suppression of error reports left over from
 				    // an earlier recovery. Clearing failed marks the set match as successful.
 				    state.errorRecovery = false;state.failed = false;
@@ -883,15 +886,15 @@ namespace Elneza.VisualStudio.Language.Go
 				    // While backtracking, a missing operator only fails the attempt. Outside
 				    // backtracking it throws, and the catch below recovers.
 				    if (state.backtracking > 0) {state.failed = true; return retval;}
-				    Antlr.Runtime.MismatchedSetException mse = new Antlr.Runtime.MismatchedSetException(null,input);
+				    MismatchedSetException mse = new MismatchedSetException(null,input);
 				    throw mse;
 				}
 
 				// The range keyword must come directly after the operator, so "k := x" is rejected
 				// here rather than by the operator check.
-				KW_RANGE357 = (Antlr.Runtime.IToken)Match(input,KW_RANGE,Follow._KW_RANGE_in_rangeClause3633); if (state.failed) return retval;
+				KW_RANGE357 = (IToken)Match(input,KW_RANGE,Follow._KW_RANGE_in_rangeClause3633); if (state.failed) return retval;
 				if ( state.backtracking == 0 )
-				{KW_RANGE357_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(KW_RANGE357);
+				{KW_RANGE357_tree = (CommonTree)adaptor.Create(KW_RANGE357);
 					adaptor.AddChild(root_0, KW_RANGE357_tree);
 				}
 				PushFollow(Follow._expression_in_rangeClause3635);
@@ -907,15 +910,15 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
@@ -928,33 +931,33 @@ namespace Elneza.VisualStudio.Language.Go
 		// $ANTLR start goStmt
 		// Go.g:791:1: goStmt : KW_GO ^ expression ;
 		// $ANTLR start "goStmt"
-		private Elneza.VisualStudio.Language.Go.GoParser.goStmt_return goStmt()
+		private GoParser.goStmt_return goStmt()
 		{
 			// Parses "go f(x)". The go token becomes the root, with the expression as its only
 			// child.
-			Elneza.VisualStudio.Language.Go.GoParser.goStmt_return retval = new Elneza.VisualStudio.Language.Go.GoParser.goStmt_return();
+			GoParser.goStmt_return retval = new GoParser.goStmt_return();
 			retval.start = input.LT(1);
 
-			Antlr.Runtime.Tree.CommonTree root_0 = null;
+			CommonTree root_0 = null;
 
-			Antlr.Runtime.IToken KW_GO359 = null;
-			Elneza.VisualStudio.Language.Go.GoParser.expression_return expression360 = default(Elneza.VisualStudio.Language.Go.GoParser.expression_return);
+			IToken KW_GO359 = null;
+			GoParser.expression_return expression360 = default(GoParser.expression_return);
 
 
-			Antlr.Runtime.Tree.CommonTree KW_GO359_tree=null;
+			CommonTree KW_GO359_tree=null;
 
 			try 
 			{
 				// KW_GO ^ expression
 				{
-				root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.Nil();
+				root_0 = (CommonTree)adaptor.Nil();
 
-				KW_GO359 = (Antlr.Runtime.IToken)Match(input,KW_GO,Follow._KW_GO_in_goStmt3648); if (state.failed) return retval;
+				KW_GO359 = (IToken)Match(input,KW_GO,Follow._KW_GO_in_goStmt3648); if (state.failed) return retval;
 				if ( state.backtracking == 0 )
-				{KW_GO359_tree = (Antlr.Runtime.Tree.CommonTree)adaptor.Create(KW_GO359);
+				{KW_GO359_tree = (CommonTree)adaptor.Create(KW_GO359);
 					// This step must come before the expression is added, so that the expression
 					// becomes a child of go and not a sibling of it.
-					root_0 = (Antlr.Runtime.Tree.CommonTree)adaptor.BecomeRoot(KW_GO359_tree, root_0);
+					root_0 = (CommonTree)adaptor.BecomeRoot(KW_GO359_tree, root_0);
 				}
 
 				PushFollow(Follow._expression_in_goStmt3651);
@@ -969,15 +972,15 @@ namespace Elneza.VisualStudio.Language.Go
 
 				if ( (state.backtracking==0) )
 				{
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.RulePostProcessing(root_0);
-				adaptor.SetTokenBoundaries(retval.tree, (Antlr.Runtime.IToken) retval.start, (Antlr.Runtime.IToken) retval.stop);
+				retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
+				adaptor.SetTokenBoundaries(retval.tree, (IToken) retval.start, (IToken) retval.stop);
 				}
 			}
-			catch (Antlr.Runtime.RecognitionException re) 
+			catch (RecognitionException re) 
 			{
 				ReportError(re);
 				Recover(input,re);
-				retval.tree = (Antlr.Runtime.Tree.CommonTree)adaptor.ErrorNode(input, (Antlr.Runtime.IToken) retval.start, input.LT(-1), re);
+				retval.tree = (CommonTree)adaptor.ErrorNode(input, (IToken) retval.start, input.LT(-1), re);
 
 			}
 			finally 
