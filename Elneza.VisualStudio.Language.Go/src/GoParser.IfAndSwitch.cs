@@ -46,13 +46,13 @@ public partial class GoParser : Parser {
             retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
         }
-        catch (RecognitionException e_0) {
-            ReportError(e_0);
-            Recover(input,e_0);
+        catch (RecognitionException re) {
+            ReportError(re);
+            Recover(input,re);
             // After Recover has skipped tokens, the rule still returns a tree: an error node
             // spanning from the rule's first token to the last token consumed, so callers always
             // get a non-null Tree even on bad input.
-            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e_0);
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), re);
         }
         finally {
         }
@@ -175,10 +175,10 @@ public partial class GoParser : Parser {
             retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
         }
-        catch (RecognitionException e_0) {
-            ReportError(e_0);
-            Recover(input,e_0);
-            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e_0);
+        catch (RecognitionException re) {
+            ReportError(re);
+            Recover(input,re);
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), re);
         }
         finally {
         }
@@ -260,10 +260,10 @@ public partial class GoParser : Parser {
             retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
         }
-        catch (RecognitionException e_0) {
-            ReportError(e_0);
-            Recover(input,e_0);
-            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e_0);
+        catch (RecognitionException re) {
+            ReportError(re);
+            Recover(input,re);
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), re);
         }
         finally {
         }
@@ -380,10 +380,10 @@ public partial class GoParser : Parser {
             retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
         }
-        catch (RecognitionException e_0) {
-            ReportError(e_0);
-            Recover(input,e_0);
-            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e_0);
+        catch (RecognitionException re) {
+            ReportError(re);
+            Recover(input,re);
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), re);
         }
         finally {
         }
@@ -453,10 +453,10 @@ public partial class GoParser : Parser {
             retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
         }
-        catch (RecognitionException e_0) {
-            ReportError(e_0);
-            Recover(input,e_0);
-            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e_0);
+        catch (RecognitionException re) {
+            ReportError(re);
+            Recover(input,re);
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), re);
         }
         finally {
         }
@@ -533,10 +533,10 @@ public partial class GoParser : Parser {
             retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
         }
-        catch (RecognitionException e_0) {
-            ReportError(e_0);
-            Recover(input,e_0);
-            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e_0);
+        catch (RecognitionException re) {
+            ReportError(re);
+            Recover(input,re);
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), re);
         }
         finally {
         }
@@ -634,10 +634,10 @@ public partial class GoParser : Parser {
             retval.tree = (CommonTree)adaptor.RulePostProcessing(root_0);
             adaptor.SetTokenBoundaries(retval.tree, retval.start, retval.stop);}
         }
-        catch (RecognitionException e_0) {
-            ReportError(e_0);
-            Recover(input,e_0);
-            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), e_0);
+        catch (RecognitionException re) {
+            ReportError(re);
+            Recover(input,re);
+            retval.tree = (CommonTree)adaptor.ErrorNode(input, retval.start, input.LT(-1), re);
         }
         finally {
         }
